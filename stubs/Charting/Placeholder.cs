@@ -1,0 +1,1 @@
+namespace System.Windows.Forms.DataVisualization.Charting { }

@@ -1,0 +1,3 @@
+namespace DevComponents.DotNetBar { }
+namespace DevComponents.DotNetBar.Controls { }
+namespace DevComponents.DotNetBar.Charts { }
