@@ -10,8 +10,6 @@ using FirebirdSql.Data.FirebirdClient;
 
 using DevComponents.DotNetBar;
 using System.Relations;
-using System.Relations.ExcelV;
-using System.Relations.ModBus;
 using System.Relations.SerialSet;
 
 

@@ -13,6 +13,8 @@ using System.Relations;
 using System.Windows.Forms.DataVisualization.Charting;
 using FirebirdSql.Data.FirebirdClient;
 using System.Relations.DataAccess;
+using System.Relations.Communicationprotocol;
+using SerialSet = System.Relations.SerialSet;
 
 namespace Houseware
 {

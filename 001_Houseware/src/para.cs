@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Relations;
+using System.Relations.Communicationprotocol;
 using System.Resources;
 using System.Threading;
 using System.Globalization;

@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.IO.Ports;
 using System.Windows.Forms;
-using System.Relations.DB;
 
 namespace System.Relations.SerialSet
 {

@@ -1,0 +1,48 @@
+# Shared by test.sh, start.sh and .ci/run: paths and the native/database set-up that the
+# programs need under Mono on Linux. Source it from the repository root.
+ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
+export DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1
+export MONO_IOMAP=all
+
+# Packages a new Debian machine lacks (run as root).
+install_packages() {
+  local need=()
+  command -v mono >/dev/null || need+=(mono-complete)
+  command -v xvfb-run >/dev/null || need+=(xvfb xauth)
+  command -v isql-fb >/dev/null || need+=(firebird3.0-utils)
+  ldconfig -p | grep -q libfbclient.so.2 || need+=(libfbclient2)
+  ls /usr/lib/*/firebird/3.0/plugins/libEngine12.so >/dev/null 2>&1 || need+=(firebird3.0-server-core)
+  ldconfig -p | grep -q libgdiplus || need+=(libgdiplus)
+  command -v socat >/dev/null || need+=(socat)
+  if [ ${#need[@]} -gt 0 ]; then
+    apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"
+  fi
+}
+
+# FirebirdClient's embedded mode loads the native library "fbembed": point it at Debian's fbclient.
+setup_native() {
+  local lib
+  lib=$(ls /usr/lib/*/libfbclient.so.2 | head -n 1)
+  mkdir -p "$ROOT/bin/native"
+  ln -sf "$lib" "$ROOT/bin/native/libfbembed.so"
+  export LD_LIBRARY_PATH="$ROOT/bin/native${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
+}
+
+# make_db DIR: creates DIR/RELATIONSDB.fdb from the shipped schema where it is missing, and the
+# "Resources\*.png" names that Houseware loads with Windows separators.
+make_db() {
+  local dir=$1
+  if [ ! -f "$dir/RELATIONSDB.fdb" ]; then
+    { echo "CREATE DATABASE '$dir/RELATIONSDB.fdb' USER 'SYSDBA' PASSWORD 'masterkey';"
+      cat "$ROOT/001_Houseware/db/RELATIONSDB.sql"; } > "$dir/create-db.sql"
+    isql-fb -q -i "$dir/create-db.sql"
+  fi
+  for f in "Switch On" "Switch Off"; do
+    cp "$dir/Resources/$f.png" "$dir/Resources\\$f.png"
+  done
+}
+
+# Runs a command under Xvfb when no display is set.
+with_display() {
+  if [ -n "$DISPLAY" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi
+}
