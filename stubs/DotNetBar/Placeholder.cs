@@ -1,3 +1,0 @@
-namespace DevComponents.DotNetBar { }
-namespace DevComponents.DotNetBar.Controls { }
-namespace DevComponents.DotNetBar.Charts { }
