@@ -344,7 +344,7 @@ namespace Houseware
             connstring.UserID = "SYSDBA";
             connstring.Password = "masterkey";
             connstring.ServerType = FbServerType.Embedded;
-            connstring.Database = "RELATIONSDB.FDB";
+            connstring.Database = "RELATIONSDB.fdb";
 
             fbConn = new FbConnection(connstring.ConnectionString);
             fbConn.Open();
