@@ -57,6 +57,7 @@ namespace DevComponents.DotNetBar
             Dock = DockStyle.Fill;
             GripStyle = ToolStripGripStyle.Hidden;
             ShowItemToolTips = true;
+            CanOverflow = false;
             AutoSize = false;
         }
 
