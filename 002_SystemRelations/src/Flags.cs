@@ -17,4 +17,14 @@ namespace System.Relations
     public enum OperatorFlags
     {
     }
+
+    /// <summary>
+    /// 分页方式，SqlString.AnalyticsSql 的参数类型。
+    /// MAX 按上一页最大主键取下一页，NOTIN 按排除前几页主键取下一页（AnalyticsSql 中 MAX 以外的分支）。
+    /// </summary>
+    public enum PageMode
+    {
+        MAX,
+        NOTIN
+    }
 }
