@@ -42,6 +42,15 @@ make_db() {
   done
 }
 
+# start_device DATAFILE LINK: starts the meter stand-in (stubs/device) on LINK and preloads the pty
+# shim so that Mono's SerialPort opens it; the device is stopped when the calling script exits.
+start_device() {
+  "$ROOT/stubs/device/start-device.sh" stop "$2" >/dev/null
+  "$ROOT/stubs/device/start-device.sh" "$1" "$2"
+  trap '"$ROOT/stubs/device/start-device.sh" stop "'"$2"'" >/dev/null' EXIT
+  export LD_PRELOAD="$ROOT/bin/device/libptyshim.so${LD_PRELOAD:+:$LD_PRELOAD}"
+}
+
 # Runs a command under Xvfb when no display is set.
 with_display() {
   if [ -n "$DISPLAY" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi

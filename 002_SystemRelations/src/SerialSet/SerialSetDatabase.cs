@@ -128,7 +128,7 @@ namespace System.Relations.SerialSet
                     command.CommandText = " INSERT INTO SYSCONF (SYSCONF_KEY,SYSCONF_PORT,SYSCONF_BAUDRATE,SYSCONF_DATABIT,SYSCONF_PRATITY,SYSCONF_STOPBIT,SYSCONF_TIMEOUT,SYSCONF_SAMPLE,SYSCONF_ACTIVE)   VALUES(@key,@port,@baudrate, @databit,@pratity,@stopbit, @timeout ,@sample,@active )";
                     command.Parameters.Clear(); 
                     command.Parameters.Add("@key", FbDbType.VarChar, 10).Value = keyname; 
-                    command.Parameters.Add("@port", FbDbType.VarChar, 10).Value = serialSet.serialport.ToString();
+                    command.Parameters.Add("@port", FbDbType.VarChar, 64).Value = serialSet.serialport.ToString();
                     command.Parameters.Add("@baudrate", FbDbType.VarChar, 10).Value = serialSet.baudrate.ToString();
                     command.Parameters.Add("@databit", FbDbType.VarChar, 10).Value = serialSet.databit.ToString();
                     command.Parameters.Add("@pratity", FbDbType.VarChar, 10).Value = serialSet.parity.ToString();
@@ -268,7 +268,7 @@ namespace System.Relations.SerialSet
                     command.CommandText = " INSERT INTO SYSCONF (SYSCONF_KEY,SYSCONF_PORT,SYSCONF_BAUDRATE,SYSCONF_DATABIT,SYSCONF_PRATITY,SYSCONF_STOPBIT,SYSCONF_TIMEOUT,SYSCONF_SAMPLE,SYSCONF_ACTIVE)   VALUES(@key,@port,@baudrate, @databit,@pratity,@stopbit, @timeout ,@sample,@active )";
                     command.Parameters.Clear(); 
                     command.Parameters.Add("@key", FbDbType.VarChar, 10).Value = keyname; 
-                    command.Parameters.Add("@port", FbDbType.VarChar, 10).Value = serialport.ToString();
+                    command.Parameters.Add("@port", FbDbType.VarChar, 64).Value = serialport.ToString();
                     command.Parameters.Add("@baudrate", FbDbType.VarChar, 10).Value = "9600";
                     command.Parameters.Add("@databit", FbDbType.VarChar, 10).Value = "8";
                     command.Parameters.Add("@pratity", FbDbType.VarChar, 10).Value = "无校验";
