@@ -7,7 +7,8 @@ OUT="$ROOT/tests/Houseware.Tests/bin/Debug/net48"
 setup_native
 rm -f "$OUT/RELATIONSDB.fdb"
 make_db "$OUT"
-start_device "$ROOT/stubs/device/meter4gas.txt" /dev/ttyUSB21
-export METER_PORT=/dev/ttyUSB21 METER_LOG="$ROOT/bin/device/ttyUSB21.log"
+export METER_PORT=${METER_PORT:-/dev/ttyUSB21}
+export METER_LOG="$ROOT/bin/device/$(basename "$METER_PORT").log"
+start_device "$ROOT/stubs/device/meter4gas.txt" "$METER_PORT"
 cd "$OUT"
 with_display mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Houseware.Tests.dll -noshadow -parallel none "$@"
