@@ -110,6 +110,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Cursor CursorX { get; private set; }
         public Cursor CursorY { get; private set; }
         public Color ShadowColor { get; set; }
+
+        /// <summary>The scale is worked out from the data at each paint; this repaints the chart.</summary>
+        public void RecalculateAxesScale() { Changed(); }
     }
 
     public class ElementPosition
@@ -134,6 +137,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public TickMark MajorTickMark { get; } = new TickMark();
         public AxisScaleBreakStyle ScaleBreakStyle { get; } = new AxisScaleBreakStyle();
         public bool IsLabelAutoFit { get; set; } = true;
+        /// <summary>Stored only: axes are drawn linear.</summary>
+        public double LogarithmBase { get; set; } = 10;
     }
 
     public class LabelStyle

@@ -10,6 +10,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public enum SeriesChartType { Line, Spline }
     public enum MarkerStyle { None, Circle }
     public enum ChartValueType { Auto, Double }
-    public enum Docking { Top }
-    public enum LegendStyle { Row }
+    public enum Docking { Top, Left }
+    public enum LegendStyle { Row, Column }
 }

@@ -1,10 +1,12 @@
 // Stand-in for the DevComponents DotNetBar control suite, written for this project from the way
 // its code calls the suite. This file: the forms, the ribbon (start button, tabs, panels, bars),
-// the item bar used as status bar, the tab control, the style manager and MessageBoxEx.
+// the item bar used as status bar, the tab control, the wizard, the expandable panel, the style
+// manager and MessageBoxEx.
 // Drawing is kept plain: the ribbon's tab row and the tab strip are drawn here, bar items are
 // WinForms tool-strip items, the start button opens a context menu.
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,6 +15,7 @@ namespace DevComponents.DotNetBar
 {
     public class Office2007Form : Form
     {
+        public bool CaptionAntiAlias { get; set; }
     }
 
     public class Office2007RibbonForm : Form
@@ -298,6 +301,8 @@ namespace DevComponents.DotNetBar
         public SubItemsCollection Tabs { get; }
         public SuperTabControlBox ControlBox { get; } = new SuperTabControlBox();
         public bool ReorderTabsEnabled { get; set; }
+        public int TabHorizontalSpacing { get; set; }
+        public int TabVerticalSpacing { get; set; }
 
         public event EventHandler<SuperTabStripSelectedTabChangedEventArgs> SelectedTabChanged;
 
@@ -345,6 +350,31 @@ namespace DevComponents.DotNetBar
                 else
                     pendingIndex = value;
             }
+        }
+
+        /// <summary>Selects the next visible tab after the selected one; false when there is none.</summary>
+        public bool SelectNextTab()
+        {
+            return SelectVisibleTab(1);
+        }
+
+        /// <summary>Selects the nearest visible tab before the selected one; false when there is none.</summary>
+        public bool SelectPreviousTab()
+        {
+            return SelectVisibleTab(-1);
+        }
+
+        private bool SelectVisibleTab(int step)
+        {
+            for (int i = SelectedTabIndex + step; i >= 0 && i < Tabs.Count; i += step)
+            {
+                if (Tabs[i] is SuperTabItem tab && tab.Visible)
+                {
+                    SelectedTab = tab;
+                    return true;
+                }
+            }
+            return false;
         }
 
         private void TabAdded(BaseItem item)
@@ -448,6 +478,373 @@ namespace DevComponents.DotNetBar
         public void EndInit()
         {
             UpdatePanels();
+        }
+    }
+
+    /// <summary>A page of a Wizard, shown between the wizard's header and its buttons while selected.</summary>
+    public class WizardPage : Panel
+    {
+        private string pageTitle = "", pageDescription = "";
+
+        /// <summary>Shown in the wizard's header while this page is selected.</summary>
+        public string PageTitle
+        {
+            get { return pageTitle; }
+            set { pageTitle = value ?? ""; Parent?.Invalidate(); }
+        }
+
+        /// <summary>Shown under PageTitle in the wizard's header.</summary>
+        public string PageDescription
+        {
+            get { return pageDescription; }
+            set { pageDescription = value ?? ""; Parent?.Invalidate(); }
+        }
+
+        public eDotNetBarStyle ColorSchemeStyle { get; set; }
+        public bool ShowFocusRectangle { get; set; }
+        public ElementStyle Style { get; } = new ElementStyle();
+        public ElementStyle StyleMouseDown { get; } = new ElementStyle();
+        public ElementStyle StyleMouseOver { get; } = new ElementStyle();
+        public bool TextDockConstrained { get; set; }
+    }
+
+    /// <summary>The pages of a Wizard, in order; adding one puts it into the wizard.</summary>
+    public class WizardPageCollection : Collection<WizardPage>
+    {
+        private readonly Wizard wizard;
+
+        internal WizardPageCollection(Wizard wizard)
+        {
+            this.wizard = wizard;
+        }
+
+        public void AddRange(WizardPage[] pages)
+        {
+            foreach (WizardPage page in pages)
+                Add(page);
+        }
+
+        protected override void InsertItem(int index, WizardPage page)
+        {
+            base.InsertItem(index, page);
+            wizard.PageAdded(page);
+        }
+    }
+
+    /// <summary>
+    /// Wizard: a header showing the selected page's PageTitle and PageDescription (HeaderImage on
+    /// the right), the selected page below it, and a row of Back, Next, Finish and Cancel buttons.
+    /// Each button raises its event; after Next or Back the wizard steps to the following or the
+    /// previous page unless a handler set Cancel. Back is enabled after the first page, Next before
+    /// the last one, Finish on the last one. HeaderStyle.BackColor and FooterStyle.BackColor fill
+    /// the two bands; the other style settings are stored only. There is no help button.
+    /// </summary>
+    public class Wizard : Control
+    {
+        private const int FooterHeight = 44;
+        private readonly Button backButton = new Button { Text = "< Back" };
+        private readonly Button nextButton = new Button { Text = "Next >" };
+        private readonly Button finishButton = new Button { Text = "Finish" };
+        private readonly Button cancelButton = new Button { Text = "Cancel" };
+        private WizardPage selectedPage;
+        private int headerHeight = 60, headerDescriptionIndent;
+        private Image headerImage;
+        private Size headerImageSize;
+        private Font headerCaptionFont, headerDescriptionFont;
+
+        public Wizard()
+        {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+            WizardPages = new WizardPageCollection(this);
+            backButton.Click += (s, e) => Step(BackButtonClick, -1);
+            nextButton.Click += (s, e) => Step(NextButtonClick, 1);
+            finishButton.Click += (s, e) => FinishButtonClick?.Invoke(this, new CancelEventArgs());
+            cancelButton.Click += (s, e) => CancelButtonClick?.Invoke(this, new CancelEventArgs());
+            Controls.AddRange(new Control[] { backButton, nextButton, finishButton, cancelButton });
+            UpdateButtons();
+        }
+
+        public event CancelEventHandler BackButtonClick;
+        public event CancelEventHandler NextButtonClick;
+        public event CancelEventHandler FinishButtonClick;
+        public event CancelEventHandler CancelButtonClick;
+
+        public WizardPageCollection WizardPages { get; }
+        public ElementStyle HeaderStyle { get; } = new ElementStyle();
+        public ElementStyle FooterStyle { get; } = new ElementStyle();
+        public bool HelpButtonVisible { get; set; }
+
+        public string BackButtonText { get { return backButton.Text; } set { backButton.Text = value; PerformLayout(); } }
+        public string NextButtonText { get { return nextButton.Text; } set { nextButton.Text = value; PerformLayout(); } }
+        public string FinishButtonText { get { return finishButton.Text; } set { finishButton.Text = value; PerformLayout(); } }
+        public string CancelButtonText { get { return cancelButton.Text; } set { cancelButton.Text = value; PerformLayout(); } }
+        public int FinishButtonTabIndex { get { return finishButton.TabIndex; } set { finishButton.TabIndex = value; } }
+
+        public int HeaderHeight
+        {
+            get { return headerHeight; }
+            set { headerHeight = Math.Max(0, value); PerformLayout(); Invalidate(); }
+        }
+
+        public Image HeaderImage
+        {
+            get { return headerImage; }
+            set { headerImage = value; Invalidate(); }
+        }
+
+        /// <summary>The size HeaderImage is drawn at; empty means its own size.</summary>
+        public Size HeaderImageSize
+        {
+            get { return headerImageSize; }
+            set { headerImageSize = value; Invalidate(); }
+        }
+
+        public Font HeaderCaptionFont
+        {
+            get { return headerCaptionFont ?? Font; }
+            set { headerCaptionFont = value; Invalidate(); }
+        }
+
+        public Font HeaderDescriptionFont
+        {
+            get { return headerDescriptionFont ?? Font; }
+            set { headerDescriptionFont = value; Invalidate(); }
+        }
+
+        /// <summary>How far PageDescription is indented from PageTitle.</summary>
+        public int HeaderDescriptionIndent
+        {
+            get { return headerDescriptionIndent; }
+            set { headerDescriptionIndent = value; Invalidate(); }
+        }
+
+        /// <summary>The page shown; setting it shows that page and hides the others.</summary>
+        public WizardPage SelectedPage
+        {
+            get { return selectedPage; }
+            set
+            {
+                selectedPage = value;
+                foreach (WizardPage page in WizardPages)
+                    page.Visible = page == selectedPage;
+                UpdateButtons();
+                PerformLayout();
+                Invalidate();
+            }
+        }
+
+        internal void PageAdded(WizardPage page)
+        {
+            Controls.Add(page);
+            if (selectedPage == null)
+                SelectedPage = page;
+            else
+            {
+                page.Visible = false;
+                UpdateButtons();
+            }
+        }
+
+        /// <summary>Raises the button's event, then moves by step pages unless the handler cancelled.</summary>
+        private void Step(CancelEventHandler handler, int step)
+        {
+            CancelEventArgs e = new CancelEventArgs();
+            handler?.Invoke(this, e);
+            int index = WizardPages.IndexOf(selectedPage) + step;
+            if (!e.Cancel && index >= 0 && index < WizardPages.Count)
+                SelectedPage = WizardPages[index];
+        }
+
+        private void UpdateButtons()
+        {
+            int index = WizardPages.IndexOf(selectedPage), last = WizardPages.Count - 1;
+            backButton.Enabled = index > 0;
+            nextButton.Enabled = index >= 0 && index < last;
+            finishButton.Enabled = index >= 0 && index == last;
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            Rectangle pageArea = new Rectangle(0, headerHeight, Width, Math.Max(0, Height - headerHeight - FooterHeight));
+            foreach (WizardPage page in WizardPages)
+                page.Bounds = pageArea;
+            int x = Width - 8;
+            foreach (Button button in new[] { cancelButton, finishButton, nextButton, backButton })
+            {
+                int width = Math.Max(80, TextRenderer.MeasureText(button.Text, button.Font).Width + 24);
+                int height = Math.Max(28, button.Font.Height + 10);
+                x -= width;
+                button.Bounds = new Rectangle(x, Height - FooterHeight + (FooterHeight - height) / 2, width, height);
+                x -= 6;
+            }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Graphics g = e.Graphics;
+            Rectangle header = new Rectangle(0, 0, Width, headerHeight);
+            Rectangle footer = new Rectangle(0, Height - FooterHeight, Width, FooterHeight);
+            using (Brush b = new SolidBrush(HeaderStyle.BackColor.IsEmpty ? SystemColors.Window : HeaderStyle.BackColor))
+                g.FillRectangle(b, header);
+            using (Brush b = new SolidBrush(FooterStyle.BackColor.IsEmpty ? SystemColors.Control : FooterStyle.BackColor))
+                g.FillRectangle(b, footer);
+            int imageWidth = 0;
+            if (headerImage != null)
+            {
+                Size size = headerImageSize.IsEmpty ? headerImage.Size : headerImageSize;
+                imageWidth = size.Width + 8;
+                g.DrawImage(headerImage, new Rectangle(Width - size.Width - 4, Math.Max(0, (headerHeight - size.Height) / 2), size.Width, size.Height));
+            }
+            if (selectedPage != null)
+            {
+                Rectangle caption = new Rectangle(8, 6, Math.Max(0, Width - 16 - imageWidth), HeaderCaptionFont.Height + 4);
+                TextRenderer.DrawText(g, selectedPage.PageTitle, HeaderCaptionFont, caption, ForeColor, TextFormatFlags.Left | TextFormatFlags.NoPrefix);
+                Rectangle description = new Rectangle(8 + headerDescriptionIndent, caption.Bottom + 2,
+                    Math.Max(0, Width - 16 - headerDescriptionIndent - imageWidth), Math.Max(0, headerHeight - caption.Bottom - 4));
+                TextRenderer.DrawText(g, selectedPage.PageDescription, HeaderDescriptionFont, description, ForeColor,
+                    TextFormatFlags.Left | TextFormatFlags.WordBreak | TextFormatFlags.NoPrefix);
+            }
+            g.DrawLine(SystemPens.ControlDark, 0, headerHeight - 1, Width, headerHeight - 1);
+            g.DrawLine(SystemPens.ControlDark, 0, footer.Top, Width, footer.Top);
+        }
+    }
+
+    /// <summary>
+    /// Panel with a title bar (TitleText) that collapses to that bar and expands again: by a click
+    /// on the expand button drawn in the bar (when ExpandButtonVisible, on the ExpandButtonAlignment
+    /// side) or, when ExpandOnTitleClick, anywhere on the bar. Collapsed, the children are hidden
+    /// and a panel not docked to fill the height shrinks to the bar. Docked children go below the
+    /// bar. Style and TitleStyle are stored only.
+    /// </summary>
+    public class ExpandablePanel : Panel
+    {
+        private const int ButtonWidth = 20;
+        private string titleText = "";
+        private bool expanded = true, expandButtonVisible = true;
+        private eTitleButtonAlignment expandButtonAlignment;
+        private int expandedHeight;
+        private readonly List<Control> hidden = new List<Control>();
+
+        public ExpandablePanel()
+        {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+        }
+
+        public Color CanvasColor { get; set; }
+        public eCollapseDirection CollapseDirection { get; set; }
+        public eDotNetBarStyle ColorSchemeStyle { get; set; }
+        public bool ExpandOnTitleClick { get; set; }
+        public PanelStyle Style { get; } = new PanelStyle();
+        public PanelStyle TitleStyle { get; } = new PanelStyle();
+
+        public string TitleText
+        {
+            get { return titleText; }
+            set { titleText = value ?? ""; Invalidate(); }
+        }
+
+        public bool ExpandButtonVisible
+        {
+            get { return expandButtonVisible; }
+            set { expandButtonVisible = value; Invalidate(); }
+        }
+
+        public eTitleButtonAlignment ExpandButtonAlignment
+        {
+            get { return expandButtonAlignment; }
+            set { expandButtonAlignment = value; Invalidate(); }
+        }
+
+        private int TitleHeight
+        {
+            get { return Font.Height + 8; }
+        }
+
+        private Rectangle ButtonBounds
+        {
+            get
+            {
+                return expandButtonAlignment == eTitleButtonAlignment.Left
+                    ? new Rectangle(0, 0, ButtonWidth, TitleHeight)
+                    : new Rectangle(Width - ButtonWidth, 0, ButtonWidth, TitleHeight);
+            }
+        }
+
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                Rectangle r = base.DisplayRectangle;
+                int top = TitleHeight;
+                return new Rectangle(r.X + 1, r.Y + top, Math.Max(0, r.Width - 2), Math.Max(0, r.Height - top - 1));
+            }
+        }
+
+        /// <summary>Collapses to the title bar or expands again.</summary>
+        private void SetExpanded(bool value)
+        {
+            if (value == expanded)
+                return;
+            expanded = value;
+            bool fillsHeight = Dock == DockStyle.Fill || Dock == DockStyle.Left || Dock == DockStyle.Right;
+            if (!expanded)
+            {
+                foreach (Control c in Controls)
+                    if (c.Visible)
+                        hidden.Add(c);
+                foreach (Control c in hidden)
+                    c.Visible = false;
+                expandedHeight = Height;
+                if (!fillsHeight)
+                    Height = TitleHeight;
+            }
+            else
+            {
+                if (!fillsHeight)
+                    Height = expandedHeight;
+                foreach (Control c in hidden)
+                    c.Visible = true;
+                hidden.Clear();
+            }
+            Invalidate();
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            if (e.Button != MouseButtons.Left || e.Y >= TitleHeight)
+                return;
+            if (ExpandOnTitleClick || (expandButtonVisible && ButtonBounds.Contains(e.Location)))
+                SetExpanded(!expanded);
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            PerformLayout();
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Graphics g = e.Graphics;
+            Rectangle title = new Rectangle(0, 0, Width, TitleHeight);
+            g.FillRectangle(SystemBrushes.ControlLight, title);
+            Rectangle text = title;
+            if (expandButtonVisible)
+            {
+                Rectangle button = ButtonBounds;
+                TextRenderer.DrawText(g, expanded ? "\u25B2" : "\u25BC", Font, button, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                text = expandButtonAlignment == eTitleButtonAlignment.Left
+                    ? new Rectangle(button.Right, 0, Math.Max(0, Width - button.Right), TitleHeight)
+                    : new Rectangle(0, 0, Math.Max(0, button.Left), TitleHeight);
+            }
+            TextRenderer.DrawText(g, titleText, Font, text, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
+            g.DrawLine(SystemPens.ControlDark, 0, TitleHeight - 1, Width, TitleHeight - 1);
+            g.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
         }
     }
 }

@@ -1,9 +1,10 @@
 // Stand-in for the DevComponents DotNetBar control suite, written for this project from the way
 // its code calls the suite. This file: the items (ButtonItem, LabelItem, ItemContainer, ribbon
-// and tab items) that the bars, the ribbon and the tab control show. An item shown in a bar or a
-// menu is drawn by a plain WinForms tool-strip item (its "view"); a click on the view raises the
-// item's Click. Text, Tooltip, Image, Visible and Enabled changes go to the view, also when they
-// come from a worker thread (the project sets status texts from its polling thread).
+// and tab items) that the bars, the ribbon and the tab control show, and the combo box entry. An
+// item shown in a bar or a menu is drawn by a plain WinForms tool-strip item (its "view"); a click
+// on the view raises the item's Click. Text, Tooltip, Image, Visible and Enabled changes go to the
+// view, also when they come from a worker thread (the project sets status texts from its polling
+// thread).
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -222,6 +223,21 @@ namespace DevComponents.DotNetBar
         internal override ToolStripItem CreateView(bool inMenu)
         {
             return new ToolStripLabel();
+        }
+    }
+
+    /// <summary>An entry of a ComboBoxEx, shown by its Text (the designer sets DisplayMember "Text").</summary>
+    public class ComboBoxItem : BaseItem
+    {
+        public ComboBoxItem(string name, string text)
+        {
+            Name = name;
+            Text = text;
+        }
+
+        public override string ToString()
+        {
+            return Text;
         }
     }
 

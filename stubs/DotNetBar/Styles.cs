@@ -6,11 +6,11 @@ using System.Drawing;
 namespace DevComponents.DotNetBar
 {
     public enum eCornerType { Square, Rounded }
-    public enum eDotNetBarStyle { Office2007, Metro, StyleManagerControlled }
-    public enum eColorSchemePart { None, PanelBackground, PanelBackground2, PanelBorder, PanelText, BarBackground, BarBackground2, BarDockedBorder }
-    public enum eStyleBorderType { None, Solid }
+    public enum eDotNetBarStyle { Office2007, Metro, StyleManagerControlled, Office2010, Windows7 }
+    public enum eColorSchemePart { None, PanelBackground, PanelBackground2, PanelBorder, PanelText, BarBackground, BarBackground2, BarDockedBorder, ItemText }
+    public enum eStyleBorderType { None, Solid, Etched }
     public enum eStyleTextAlignment { Near, Center }
-    public enum eButtonColor { BlueWithBackground, OrangeWithBackground }
+    public enum eButtonColor { BlueWithBackground, OrangeWithBackground, Office2007WithBackground, Flat, Magenta, Olive }
     public enum eButtonStyle { Default, ImageAndText }
     /// <summary>Where a ButtonItem shows its image: Top puts it above the text.</summary>
     public enum eImagePosition { Left, Top }
@@ -21,6 +21,12 @@ namespace DevComponents.DotNetBar
     public enum eStyle { Office2010Blue }
     /// <summary>Where a Slider shows its Text: Top puts the label above the track.</summary>
     public enum eSliderLabelPosition { Left, Top }
+    public enum eBorderType { None, SingleLine, RaisedInner }
+    /// <summary>How an ExpandablePanel collapses: TopToBottom leaves only its title bar.</summary>
+    public enum eCollapseDirection { TopToBottom }
+    /// <summary>Where an ExpandablePanel draws its expand button in the title bar: Left puts it before the title.</summary>
+    public enum eTitleButtonAlignment { Right, Left }
+    public enum eTooltipColor { Gray, Apple, Lemon, Yellow }
 
     /// <summary>Designer style settings (borders, colour scheme parts, corners); stored only.</summary>
     public class ElementStyle
@@ -40,11 +46,47 @@ namespace DevComponents.DotNetBar
         public int BorderBottomWidth { get; set; }
         public int BorderLeftWidth { get; set; }
         public int BorderRightWidth { get; set; }
+        public Color BorderColor { get; set; }
         public eColorSchemePart BorderColorSchemePart { get; set; }
+        public Color BorderTopColor { get; set; }
         public eColorSchemePart BorderTopColorSchemePart { get; set; }
         public eStyleTextAlignment TextAlignment { get; set; }
         public eStyleTextAlignment TextLineAlignment { get; set; }
         public eColorSchemePart TextColorSchemePart { get; set; }
+    }
+
+    /// <summary>A colour given by a part of the colour scheme (PanelStyle's colours); stored only.</summary>
+    public class SchemeColor
+    {
+        public eColorSchemePart ColorSchemePart { get; set; }
+    }
+
+    /// <summary>Designer style settings of an ExpandablePanel's body and title; stored only.</summary>
+    public class PanelStyle
+    {
+        public StringAlignment Alignment { get; set; }
+        public SchemeColor BackColor1 { get; } = new SchemeColor();
+        public SchemeColor BackColor2 { get; } = new SchemeColor();
+        public eBorderType Border { get; set; }
+        public SchemeColor BorderColor { get; } = new SchemeColor();
+        public SchemeColor ForeColor { get; } = new SchemeColor();
+        public int GradientAngle { get; set; }
+    }
+
+    /// <summary>Outline of a ButtonX (ButtonX.Shape); stored only, buttons stay rectangular.</summary>
+    public abstract class ShapeDescriptor
+    {
+    }
+
+    /// <summary>A rectangle with rounded corners of the given size; stored only.</summary>
+    public class RoundRectangleShapeDescriptor : ShapeDescriptor
+    {
+        private readonly int cornerSize;
+
+        public RoundRectangleShapeDescriptor(int cornerSize)
+        {
+            this.cornerSize = cornerSize;
+        }
     }
 
     /// <summary>The ribbon's texts for its own menus (RibbonControl.SystemText); stored only.</summary>
@@ -89,3 +131,4 @@ namespace DevComponents.DotNetBar.Metro.ColorTables
 namespace DevComponents.DotNetBar.Rendering { internal static class NamespaceMarker { } }
 namespace DevComponents.DotNetBar.Charts { internal static class NamespaceMarker { } }
 namespace DevComponents.AdvTree { internal static class NamespaceMarker { } }
+namespace DevComponents.DotNetBar.SuperGrid { internal static class NamespaceMarker { } }

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing;
-using System.Relations.CF;
 using DevComponents.DotNetBar;
 
 namespace System.Relations.UC

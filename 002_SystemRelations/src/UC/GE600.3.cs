@@ -5,11 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Relations;
-using System.Relations.AutoCreator;
-using PublicInformation;
-using LcdDisplayModelNameSpace;
-using HotelExpert;
-using RS232Core;
 using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.Win32;
 namespace System.Relations.UC

@@ -395,14 +395,5 @@ namespace System.Relations.UC
 			this.pbRemark = (this.sTCGE600.SelectedTabIndex == 0);
 			MiddleModule.SendMessage(this, array);
 		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && this.components != null)
-			{
-				this.components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

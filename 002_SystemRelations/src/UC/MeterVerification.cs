@@ -222,7 +222,7 @@ namespace System.Relations.UC
                                " FROM M_P_TESTREPORT WHERE PRODUCTMETERNO='" + EscapeSql(tBXMeterNumValue.Text.ToString()) + "' ORDER BY TESTFORMATIDNO ";
                 dtReportTmp = idb.ReturnDataTable(sSaveDatasql);
 
-                System.Relations.UC.ExportReport.ExportWord_NA1100DP(savepath, DateTime.Today.ToString("yyyyMMdd"), tBXMeterNumValue.Text.ToString(), dtReportTmp, ref sContent);
+                System.Relations.ExportReport.ExportWord_NA1100DP(savepath, DateTime.Today.ToString("yyyyMMdd"), tBXMeterNumValue.Text.ToString(), dtReportTmp, ref sContent);
 
                 System.Windows.Forms.MessageBox.Show(sContent);
 

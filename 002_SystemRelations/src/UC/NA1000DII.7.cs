@@ -1,4 +1,3 @@
-using Modbus_HMI_Simulation;
 using System;
 using System.Windows.Forms;
 
