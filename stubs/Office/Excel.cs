@@ -1,6 +1,7 @@
 // Stand-in for Microsoft.Office.Interop.Excel, written for this project (System.Relations
-// Common.OutputFileToExcel): only the members it uses. A workbook keeps the values put into its
-// sheets' cells; SaveCopyAs writes them to the file as tab-separated text, one line per row.
+// Common.OutputFileToExcel and ExportReport.ExportExcel_5800): only the members they use. A
+// workbook keeps the values put into its sheets' cells; SaveCopyAs and SaveAs write them to the
+// file as tab-separated text, one line per row.
 // Cell formatting (number format, bold, alignment, borders, column widths) is kept on the Range
 // object it was set on and not written.
 using System;
@@ -13,10 +14,14 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum Constants { xlCenter, xlLeft }
     public enum XlLineStyle { xlContinuous }
+    public enum XlSaveAsAccessMode { xlNoChange }
 
     public class Application
     {
         public Workbooks Workbooks { get; } = new Workbooks();
+        /// <summary>No prompts are ever shown; stored only.</summary>
+        public bool AlertBeforeOverwriting { get; set; }
+        public bool DisplayAlerts { get; set; }
         /// <summary>No window exists; always 0.</summary>
         public int Hwnd { get { return 0; } }
         public void Quit() { }
@@ -41,7 +46,18 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbook : _Workbook
     {
         public Sheets Worksheets { get; } = new Sheets();
+        /// <summary>The same sheets as Worksheets.</summary>
+        public Sheets Sheets { get { return Worksheets; } }
         public bool Saved { get; set; }
+
+        /// <summary>Writes the workbook as SaveCopyAs does; the other arguments are not used.</summary>
+        public void SaveAs(object Filename, object Option2, object Option3, object Option4, object Option5, object Option6,
+            XlSaveAsAccessMode AccessMode, object Option8, object Option9, object Option10, object Option11, object Option12)
+        {
+            SaveCopyAs(Filename);
+        }
+
+        public void Close(object Option1, object Option2, object Option3) { }
 
         /// <summary>Writes every sheet holding values, row 1 to its last used row, cells joined by tabs.</summary>
         public void SaveCopyAs(object Filename)
@@ -77,8 +93,8 @@ namespace Microsoft.Office.Interop.Excel
 
         public int Count { get { return List.Count; } }
 
-        /// <summary>A sheet by 1-based position or by name.</summary>
-        public object this[object Index]
+        /// <summary>A sheet by 1-based position or by name (every sheet here is a worksheet).</summary>
+        public Worksheet this[object Index]
         {
             get
             {
@@ -92,7 +108,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             int n = Count is int ? (int)Count : 1;
             for (int i = n - 1; i >= 0; i--)
-                List.Insert(0, new Worksheet { Name = "Sheet" + (List.Count + 1) });
+                List.Insert(0, new Worksheet { Name = "Sheet" + (List.Count + 1), Owner = this });
             return List[0];
         }
     }
@@ -105,8 +121,13 @@ namespace Microsoft.Office.Interop.Excel
 
         public Worksheet() { Cells = new Range(this, 1, 1, MaxRows, MaxColumns); }
 
+        internal Sheets Owner;
+
         public string Name { get; set; }
         public Range Cells { get; private set; }
+
+        /// <summary>Takes the sheet out of its workbook.</summary>
+        public void Delete() { Owner.List.Remove(this); }
 
         /// <summary>From the first to the last cell holding a value (A1 on an empty sheet).</summary>
         public Range UsedRange
