@@ -21,7 +21,7 @@ namespace DevComponents.DotNetBar
     public enum eStyle { Office2010Blue }
     /// <summary>Where a Slider shows its Text: Top puts the label above the track.</summary>
     public enum eSliderLabelPosition { Left, Top }
-    public enum eBorderType { None, SingleLine, RaisedInner }
+    public enum eBorderType { SingleLine, RaisedInner }
     /// <summary>How an ExpandablePanel collapses: TopToBottom leaves only its title bar.</summary>
     public enum eCollapseDirection { TopToBottom }
     /// <summary>Where an ExpandablePanel draws its expand button in the title bar: Left puts it before the title.</summary>
