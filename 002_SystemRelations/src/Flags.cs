@@ -20,11 +20,10 @@ namespace System.Relations
 
     /// <summary>
     /// 分页方式，SqlString.AnalyticsSql 的参数类型。
-    /// MAX 按上一页最大主键取下一页，NOTIN 按排除前几页主键取下一页（AnalyticsSql 中 MAX 以外的分支）。
+    /// MAX 按上一页最大主键取下一页。
     /// </summary>
     public enum PageMode
     {
-        MAX,
-        NOTIN
+        MAX
     }
 }
