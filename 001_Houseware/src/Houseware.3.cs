@@ -566,19 +566,19 @@ namespace Houseware
 
                     //将采样值换算
                     int dev = 0;
-                    if (dGVXCorrect.CurrentCell.RowIndex == 1)
+                    if (dGVXCorrect.CurrentCell.RowIndex == 0)
                     {
                         dev = dev1;
                     }
-                    if (dGVXCorrect.CurrentCell.RowIndex == 2)
+                    if (dGVXCorrect.CurrentCell.RowIndex == 1)
                     {
                         dev = dev2;
                     }
-                    if (dGVXCorrect.CurrentCell.RowIndex == 3)
+                    if (dGVXCorrect.CurrentCell.RowIndex == 2)
                     {
                         dev = dev3;
                     }
-                    if (dGVXCorrect.CurrentCell.RowIndex == 4)
+                    if (dGVXCorrect.CurrentCell.RowIndex == 3)
                     {
                         dev = dev4;
                     }
