@@ -143,7 +143,7 @@ namespace Houseware.Tests
         {
             using (var s = new HousewareSession())
             {
-                Login(s, "admin", "admin123");
+                Login(s, "1001", "admin123");
                 Assert.Empty(s.Messages);
                 Assert.Equal("sTiParameter", s.Field<SuperTabControl>("sTabControl").SelectedTab.Name);
                 Assert.True(s.Field<Control>("tbxProductionNum").Visible);
@@ -156,7 +156,7 @@ namespace Houseware.Tests
         {
             using (var s = new HousewareSession())
             {
-                Login(s, "admin", "wrong");
+                Login(s, "1001", "wrong");
                 Assert.Equal(new[] { "密码错误: 管理员密码错误！" }, s.Messages);
                 s.Click("bItParameter_Click");
                 HousewareSession.Pump(() => false, 200);

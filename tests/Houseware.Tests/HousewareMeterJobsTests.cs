@@ -68,7 +68,7 @@ namespace Houseware.Tests
 
         static void Login(HousewareSession s)
         {
-            s.Field<TextBox>("tBXUserNum").Text = "admin";
+            s.Field<TextBox>("tBXUserNum").Text = "1001";
             s.Field<TextBox>("tBXUserPassword").Text = "admin123";
             s.Click("btXOK_Click");
             Assert.True(s.Field<bool>("gbIsAdmin"));
