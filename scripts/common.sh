@@ -55,3 +55,13 @@ start_device() {
 with_display() {
   if [ -n "$DISPLAY" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi
 }
+
+# make_example_db DIR: DIR/RELATIONSDB.fdb from the shipped schema where it is missing (make_db
+# without Houseware's images), for the library's example and its tests.
+make_example_db() {
+  if [ ! -f "$1/RELATIONSDB.fdb" ]; then
+    { echo "CREATE DATABASE '$1/RELATIONSDB.fdb' USER 'SYSDBA' PASSWORD 'masterkey';"
+      cat "$ROOT/001_Houseware/db/RELATIONSDB.sql"; } > "$1/create-db.sql"
+    isql-fb -q -i "$1/create-db.sql"
+  fi
+}

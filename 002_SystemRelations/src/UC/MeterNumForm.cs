@@ -33,7 +33,7 @@ namespace System.Relations.UC
             gPcontrols.Controls.Clear();
             string[] ts = new string[dt.Rows.Count];
             gPcontrols.ResumeLayout(true);
-            for (int i = 0; i < dt.Rows.Count - 1; i++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 ucr[i] = new UCRegister();
                 ts[i] = ucr[i].Name + i.ToString();

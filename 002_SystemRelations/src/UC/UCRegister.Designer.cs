@@ -354,7 +354,7 @@ namespace System.Relations.UC
 			set
 			{
 				svalueca = value;
-				if (svalueca != "" && Convert.ToInt32(svalue) > Convert.ToInt32(svalueca))
+				if (svalueca != "" && Convert.ToDouble(svalue) > Convert.ToDouble(svalueca))
 				{
 					tBXValue.ForeColor = System.Drawing.Color.Red;
 				}
@@ -376,7 +376,7 @@ namespace System.Relations.UC
 			set
 			{
 				svaluelo = value;
-				if (svaluelo != "" && Convert.ToInt32(svaluelo) > Convert.ToInt32(svalue))
+				if (svaluelo != "" && Convert.ToDouble(svaluelo) > Convert.ToDouble(svalue))
 				{
 					tBXValue.ForeColor = System.Drawing.Color.Red;
 				}

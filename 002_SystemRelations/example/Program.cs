@@ -1,0 +1,38 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace RelationsExample
+{
+    /// <summary>
+    /// RelationsExample NAME [PORT]: shows the control or dialog NAME of System.Relations.UC, opens
+    /// PORT (default /dev/ttyUSB24) through SYSCONF and lets ExampleHost do the host's part; a
+    /// control is polled every second.
+    /// </summary>
+    internal static class Program
+    {
+        [STAThread]
+        private static int Main(string[] args)
+        {
+            if (args.Length < 1 || Array.IndexOf(ExampleHost.Names, args[0]) < 0)
+            {
+                Console.Error.WriteLine("usage: RelationsExample NAME [PORT]; NAME is one of " + string.Join(" ", ExampleHost.Names));
+                return 2;
+            }
+            Application.EnableVisualStyles();
+            using (ExampleHost host = new ExampleHost(args[0], Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data")))
+            {
+                string error = host.OpenPort(args.Length > 1 ? args[1] : "/dev/ttyUSB24");
+                Form window = host.Window();
+                window.Text += "  [" + (error ?? host.Port.PortName) + "]";
+                Timer timer = new Timer { Interval = 1000 };
+                timer.Tick += (s, e) => host.Poll();
+                window.Shown += (s, e) => { if (!(host.Control is Form)) timer.Start(); };
+                host.Poll();
+                Application.Run(window);
+                timer.Dispose();
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+#!/usr/bin/env bash
+# The library's example: builds RelationsExample, creates its RELATIONSDB.fdb where missing,
+# starts the device stand-in on /dev/ttyUSB24 with DATAFILE (default: the instrument's file in
+# stubs/device) and shows the control or dialog NAME of System.Relations (under Xvfb when no
+# display is set). The stand-in stops when the window closes.
+#   ./example.sh NAME [DATAFILE]
+set -e
+. "$(dirname "$0")/scripts/common.sh"
+case "$1" in
+  GE600) data=ge600.txt ;;
+  NA1000DII|NA1000DIIAll) data=na1000dii.txt ;;
+  NA1100DP|RegisterWriteForm|RegistersWriteForm|SNNumForm|MeterNumForm) data=na1100dp.txt ;;
+  *) echo "usage: $0 NAME [DATAFILE]; NAME: GE600 NA1000DII NA1000DIIAll NA1100DP RegisterWriteForm RegistersWriteForm SNNumForm MeterNumForm" >&2; exit 2 ;;
+esac
+dotnet build "$ROOT/002_SystemRelations/example/RelationsExample.csproj" -nologo -v q
+OUT="$ROOT/002_SystemRelations/example/bin/Debug/net48"
+setup_native
+make_example_db "$OUT"
+start_device "${2:-$ROOT/stubs/device/$data}" /dev/ttyUSB24
+cd "$OUT"
+with_display mono RelationsExample.exe "$1" /dev/ttyUSB24 || true
