@@ -1,14 +1,25 @@
 #!/usr/bin/env bash
-# Builds everything and runs every test (xunit console under Mono, windows under Xvfb).
+# Builds everything and runs every test (xunit console under Mono, windows under Xvfb): Houseware's
+# against the meter stand-in on METER_PORT, then the library example's, which start their own device
+# stand-in on EXAMPLE_PORT (stubs/device).
 set -e
 . "$(dirname "$0")/scripts/common.sh"
 dotnet build "$ROOT/tests/Houseware.Tests/Houseware.Tests.csproj" -nologo -v q
+dotnet build "$ROOT/tests/Relations.Tests/Relations.Tests.csproj" -nologo -v q
 OUT="$ROOT/tests/Houseware.Tests/bin/Debug/net48"
+ROUT="$ROOT/tests/Relations.Tests/bin/Debug/net48"
+XUNIT="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 setup_native
-rm -f "$OUT/RELATIONSDB.fdb"
+rm -f "$OUT/RELATIONSDB.fdb" "$ROUT/RELATIONSDB.fdb"
 make_db "$OUT"
-export METER_PORT=${METER_PORT:-/dev/ttyUSB21}
+make_example_db "$ROUT"
+export METER_PORT=${METER_PORT:-/dev/ttyUSB21} EXAMPLE_PORT=${EXAMPLE_PORT:-/dev/ttyUSB25}
 export METER_LOG="$ROOT/bin/device/$(basename "$METER_PORT").log"
 start_device "$ROOT/stubs/device/meter4gas.txt" "$METER_PORT"
 cd "$OUT"
-with_display mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Houseware.Tests.dll -noshadow -parallel none "$@"
+rc=0
+with_display mono "$XUNIT" Houseware.Tests.dll -noshadow -parallel none "$@" || rc=$?
+# Mono may hang unloading a test AppDomain after the library's dialogs: these run in the runner's own.
+cd "$ROUT"
+with_display mono "$XUNIT" Relations.Tests.dll -noshadow -parallel none -appdomains denied "$@" || rc=$?
+exit $rc

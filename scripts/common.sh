@@ -28,17 +28,12 @@ setup_native() {
   export LD_LIBRARY_PATH="$ROOT/bin/native${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 }
 
-# make_db DIR: creates DIR/RELATIONSDB.fdb from the shipped schema where it is missing, and the
-# "Resources\*.png" names that Houseware loads with Windows separators.
+# make_db DIR: make_example_db DIR, and the "Resources\*.png" names that Houseware loads with
+# Windows separators.
 make_db() {
-  local dir=$1
-  if [ ! -f "$dir/RELATIONSDB.fdb" ]; then
-    { echo "CREATE DATABASE '$dir/RELATIONSDB.fdb' USER 'SYSDBA' PASSWORD 'masterkey';"
-      cat "$ROOT/001_Houseware/db/RELATIONSDB.sql"; } > "$dir/create-db.sql"
-    isql-fb -q -i "$dir/create-db.sql"
-  fi
+  make_example_db "$1"
   for f in "Switch On" "Switch Off"; do
-    cp "$dir/Resources/$f.png" "$dir/Resources\\$f.png"
+    cp "$1/Resources/$f.png" "$1/Resources\\$f.png"
   done
 }
 
@@ -56,8 +51,7 @@ with_display() {
   if [ -n "$DISPLAY" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi
 }
 
-# make_example_db DIR: DIR/RELATIONSDB.fdb from the shipped schema where it is missing (make_db
-# without Houseware's images), for the library's example and its tests.
+# make_example_db DIR: creates DIR/RELATIONSDB.fdb from the shipped schema where it is missing.
 make_example_db() {
   if [ ! -f "$1/RELATIONSDB.fdb" ]; then
     { echo "CREATE DATABASE '$1/RELATIONSDB.fdb' USER 'SYSDBA' PASSWORD 'masterkey';"

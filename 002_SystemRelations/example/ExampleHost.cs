@@ -17,7 +17,7 @@ namespace RelationsExample
     /// and carries out the messages it sends through MiddleModule with Modbus on the port from
     /// SYSCONF.
     /// </summary>
-    public class ExampleHost : IDisposable
+    public partial class ExampleHost : IDisposable
     {
         public static readonly string[] Names = { "GE600", "NA1000DII", "NA1000DIIAll", "NA1100DP",
             "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm" };
@@ -32,10 +32,13 @@ namespace RelationsExample
         /// <summary>MeterNumForm: the values it sent on confirm (null on cancel).</summary>
         public string[] MeterValues;
 
-        public ExampleHost(string name, string dataDir)
+        /// <summary>The example's folder: its register tables (data/) and RELATIONSDB.fdb.</summary>
+        public static readonly string Dir = Path.GetDirectoryName(typeof(ExampleHost).Assembly.Location);
+
+        public ExampleHost(string name)
         {
             Control = (Control)Activator.CreateInstance(typeof(MiddleModule).Assembly.GetType("System.Relations.UC." + name, true));
-            Table = LoadTable(Path.Combine(dataDir, name + ".txt"));
+            Table = LoadTable(Path.Combine(Dir, "data", name + ".txt"));
             if (Control is MeterNumForm) ((MeterNumForm)Control).Customfields = Table;
             else Set(Control, "ConfiguratioDt", Table);
             Set(Control, "ConfiguratioSlaveID", SlaveId.ToString());
@@ -60,7 +63,7 @@ namespace RelationsExample
         /// <summary>Stores the port in SYSCONF (key DATACOM) and opens it from there; null or the error.</summary>
         public string OpenPort(string portName)
         {
-            SerialSetDatabase.DatabaseName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RELATIONSDB.fdb");
+            SerialSetDatabase.DatabaseName = Path.Combine(Dir, "RELATIONSDB.fdb");
             string error = "";
             SerialSetDatabase.FirebirdComSet("DATACOM", portName, "500", "1000");
             if (!SerialSetDatabase.SerialPortOAC(ref Port, "DATACOM", ref error)) return error;

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 
 namespace RelationsExample
@@ -20,7 +19,7 @@ namespace RelationsExample
                 return 2;
             }
             Application.EnableVisualStyles();
-            using (ExampleHost host = new ExampleHost(args[0], Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data")))
+            using (ExampleHost host = new ExampleHost(args[0]))
             {
                 string error = host.OpenPort(args.Length > 1 ? args[1] : "/dev/ttyUSB24");
                 Form window = host.Window();

@@ -30,7 +30,7 @@ namespace Relations.Tests
         public ExampleSession(string name, string deviceFile)
         {
             Device(Path.Combine(Root, "stubs", "device", deviceFile), Link);
-            Host = new ExampleHost(name, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data"));
+            Host = new ExampleHost(name);
             Assert.Null(Host.OpenPort(Link));
             boxTimer.Tick += (s, e) => AnswerBoxes();
             boxTimer.Start();

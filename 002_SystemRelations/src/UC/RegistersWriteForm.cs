@@ -334,10 +334,8 @@ namespace System.Relations.UC
                     Msg[2] = Convert.ToUInt16(this.svalue);
                     break;
             }
-            // The limit check runs after the type conversion and parses value and limits as Int32,
-            // so a fractional entry such as "1.5" throws here even when the conversion above
-            // accepted it. An empty limit skips that side of the check.
-            if ((this.svalueca != "" && Convert.ToInt32(this.svalue) > Convert.ToInt32(this.svalueca)) || (this.svaluelo != "" && Convert.ToInt32(this.svalue) < Convert.ToInt32(this.svaluelo)))
+            // The limit check runs after the type conversion. An empty limit skips that side of the check.
+            if ((this.svalueca != "" && Convert.ToDouble(this.svalue) > Convert.ToDouble(this.svalueca)) || (this.svaluelo != "" && Convert.ToDouble(this.svalue) < Convert.ToDouble(this.svaluelo)))
             {
                 if (MessageBoxEx.Show("输入值超出限定范围，是否继续?", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
                 {
