@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds everything and runs every test (xunit console under Mono, windows under Xvfb): Houseware's
-# against the meter stand-in on METER_PORT, then the library example's, which start their own device
+# against the meter stand-in on METER_PORT, and the library example's, which start their own device
 # stand-in on EXAMPLE_PORT (stubs/device).
 set -e
 . "$(dirname "$0")/scripts/common.sh"
@@ -17,9 +17,4 @@ export METER_PORT=${METER_PORT:-/dev/ttyUSB21} EXAMPLE_PORT=${EXAMPLE_PORT:-/dev
 export METER_LOG="$ROOT/bin/device/$(basename "$METER_PORT").log"
 start_device "$ROOT/stubs/device/meter4gas.txt" "$METER_PORT"
 cd "$OUT"
-rc=0
-with_display mono "$XUNIT" Houseware.Tests.dll -noshadow -parallel none "$@" || rc=$?
-# Mono may hang unloading a test AppDomain after the library's dialogs: these run in the runner's own.
-cd "$ROUT"
-with_display mono "$XUNIT" Relations.Tests.dll -noshadow -parallel none -appdomains denied "$@" || rc=$?
-exit $rc
+with_display mono "$XUNIT" Houseware.Tests.dll "$ROUT/Relations.Tests.dll" -noshadow -parallel none "$@"

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
+using TestSupport;
 using Xunit;
 
 namespace Houseware.Tests
@@ -14,23 +14,16 @@ namespace Houseware.Tests
     /// answers the message boxes it raises and reads the meter stand-in's log (test.sh starts the
     /// stand-in on METER_PORT).
     /// </summary>
-    internal sealed class HousewareSession : IDisposable
+    internal sealed class HousewareSession : WindowSession
     {
         public static readonly string Port = Environment.GetEnvironmentVariable("METER_PORT") ?? "/dev/ttyUSB21";
         public static readonly string DeviceLog = Environment.GetEnvironmentVariable("METER_LOG");
 
         public readonly global::Houseware.Houseware Form;
-        /// <summary>Texts of the message boxes answered so far.</summary>
-        public readonly List<string> Messages = new List<string>();
-        /// <summary>The answer given to the next message boxes.</summary>
-        public DialogResult Answer = DialogResult.OK;
-        private readonly System.Windows.Forms.Timer boxTimer = new System.Windows.Forms.Timer { Interval = 100 };
 
         public HousewareSession()
         {
             SavePort(Port);
-            boxTimer.Tick += (s, e) => AnswerBoxes();
-            boxTimer.Start();
             Form = new global::Houseware.Houseware();
             Form.Show();
             Pump(() => false, 200);
@@ -68,19 +61,6 @@ namespace Houseware.Tests
             Call(handler, Form, EventArgs.Empty);
         }
 
-        /// <summary>Pumps window messages until the condition holds or the time is up.</summary>
-        public static bool Pump(Func<bool> until, int milliseconds)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                if (until()) return true;
-                Thread.Sleep(20);
-            }
-            return until();
-        }
-
         /// <summary>Opens the meter port from the ribbon's switch and waits for the first reading.</summary>
         public void OpenPort()
         {
@@ -108,28 +88,12 @@ namespace Houseware.Tests
             return new FileInfo(DeviceLog).Length;
         }
 
-        private void AnswerBoxes()
-        {
-            foreach (Form open in new List<Form>(EnumerateForms()))
-            {
-                if (open.GetType().Name != "MessageBoxForm") continue;
-                FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                Messages.Add(open.Text + ": " + (text == null ? "" : text.GetValue(open)));
-                open.DialogResult = Answer;
-            }
-        }
-
-        private static IEnumerable<Form> EnumerateForms()
-        {
-            foreach (Form f in Application.OpenForms) yield return f;
-        }
-
-        public void Dispose()
+        public override void Dispose()
         {
             Answer = DialogResult.Yes;
             Form.Hide();
             Form.Dispose();
-            boxTimer.Dispose();
+            base.Dispose();
         }
     }
 }

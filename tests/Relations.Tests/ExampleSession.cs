@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using RelationsExample;
+using TestSupport;
 using Xunit;
 
 namespace Relations.Tests
@@ -15,7 +15,7 @@ namespace Relations.Tests
     /// device stand-in, started on EXAMPLE_PORT (default /dev/ttyUSB25) with the given data file of
     /// stubs/device and stopped on Dispose. Answers message boxes with Answer and keeps their texts.
     /// </summary>
-    internal sealed class ExampleSession : IDisposable
+    internal sealed class ExampleSession : WindowSession
     {
         public static readonly string Link = Environment.GetEnvironmentVariable("EXAMPLE_PORT") ?? "/dev/ttyUSB25";
         private static readonly string Root = FindRoot();
@@ -23,17 +23,12 @@ namespace Relations.Tests
 
         public readonly ExampleHost Host;
         public readonly Form Window;
-        public readonly List<string> Messages = new List<string>();
-        public DialogResult Answer = DialogResult.OK;
-        private readonly System.Windows.Forms.Timer boxTimer = new System.Windows.Forms.Timer { Interval = 100 };
 
         public ExampleSession(string name, string deviceFile)
         {
             Device(Path.Combine(Root, "stubs", "device", deviceFile), Link);
             Host = new ExampleHost(name);
             Assert.Null(Host.OpenPort(Link));
-            boxTimer.Tick += (s, e) => AnswerBoxes();
-            boxTimer.Start();
             Window = Host.Window();
         }
 
@@ -59,39 +54,11 @@ namespace Relations.Tests
             Pump(() => false, 100);
         }
 
-        public static bool Pump(Func<bool> until, int milliseconds)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                if (until()) return true;
-                Thread.Sleep(20);
-            }
-            return until();
-        }
-
         /// <summary>The requests and replies the stand-in has logged.</summary>
         public static string DeviceLog()
         {
             using (var s = new FileStream(Log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 return new StreamReader(s).ReadToEnd();
-        }
-
-        private void AnswerBoxes()
-        {
-            foreach (Form open in new List<Form>(EnumerateForms()))
-            {
-                if (open.GetType().Name != "MessageBoxForm") continue;
-                FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                Messages.Add(open.Text + ": " + (text == null ? "" : text.GetValue(open)));
-                open.DialogResult = Answer;
-            }
-        }
-
-        private static IEnumerable<Form> EnumerateForms()
-        {
-            foreach (Form f in Application.OpenForms) yield return f;
         }
 
         private static void Device(string data, string link)
@@ -115,9 +82,9 @@ namespace Relations.Tests
             return dir;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            boxTimer.Dispose();
+            base.Dispose();
             Host.Dispose();
             Window.Dispose();
             Device(null, Link);
