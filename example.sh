@@ -8,7 +8,8 @@ set -e
 . "$(dirname "$0")/scripts/common.sh"
 case "$1" in
   GE600) data=ge600.txt ;;
-  NA1000DII|NA1000DIIAll) data=na1000dii.txt ;;
+  NA1000DII) data=na1000dii.txt ;;
+  NA1000DIIAll) data=na1000diiall.txt ;;
   NA1100DP|RegisterWriteForm|RegistersWriteForm|SNNumForm|MeterNumForm) data=na1100dp.txt ;;
   *) echo "usage: $0 NAME [DATAFILE]; NAME: GE600 NA1000DII NA1000DIIAll NA1100DP RegisterWriteForm RegistersWriteForm SNNumForm MeterNumForm" >&2; exit 2 ;;
 esac

@@ -86,6 +86,7 @@ namespace RelationsExample
         public bool Poll()
         {
             if (Table.Rows.Count == 0 || !Table.Columns.Contains("PRODUCTPROTOCOLREAD")) return true;
+            if (Control is NA1000DII || Control is NA1000DIIAll) return PollNA1000();
             int first = Address(Table.Rows[0]);
             ushort[] v = Read(SlaveId, first, Address(Table.Rows[Table.Rows.Count - 1]) - first + 2);
             if (v == null) return false;
@@ -116,6 +117,7 @@ namespace RelationsExample
         private void OnSend(object sender, object msg)
         {
             object[] m = msg as object[];
+            if (OnSendNA1000(sender, m)) return;
             if (sender is NA1100DP && msg is string)
             {
                 SlaveId = Convert.ToByte(msg);

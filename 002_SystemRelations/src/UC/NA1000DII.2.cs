@@ -243,8 +243,10 @@ namespace System.Relations.UC
         /// <summary>
         /// 采集设置赋值
         /// </summary>
-        private void ConfiguratioValueCopySet(short[] values)
+        private void ConfiguratioValueCopySet(short[] words)
         {
+            // The registers are unsigned, as in the main view (0102): 50000 stays 50000.
+            ushort[] values = Array.ConvertAll(words, w => (ushort)w);
             // The backup block is read by fixed position rather than through dtParameters, so
             // values must hold at least 23 entries. Positions 0, 1, 2 and 4 are divided by 1000 as
             // decimal, so 1500 displays as 1.5 with no binary rounding.
@@ -406,50 +408,49 @@ namespace System.Relations.UC
         #region  双击打开UC.NA1000DI
         /// <summary>
         /// The sender name is "gPSensorChannel" (15 characters) followed by a three-digit number.
-        /// Substring(15, 3) on "gPSensorChannel003" gives "003", which becomes "3" for the combo
-        /// text.
+        /// Substring(15, 3) on "gPSensorChannel003" gives "003", which selects combo item 3 ("通道3").
         /// </summary>
         private void gPSensorChannel001_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             // The sensor tab is selected before the combo is set, so the channel switch is seen on
             // that tab.
             Common.SelectTabitem(sTCTooling, "sTISensor");
-            this.comboBoxEx001.Text = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3)).ToString();
+            this.comboBoxEx001.SelectedIndex = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3));
         }
         private void gPSensorChannel002_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             Common.SelectTabitem(sTCTooling, "sTISensor");
-            this.comboBoxEx001.Text = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3)).ToString();
+            this.comboBoxEx001.SelectedIndex = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3));
         }
         private void gPSensorChannel003_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             Common.SelectTabitem(sTCTooling, "sTISensor");
-            this.comboBoxEx001.Text = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3)).ToString();
+            this.comboBoxEx001.SelectedIndex = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3));
         }
         private void gPSensorChannel004_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             Common.SelectTabitem(sTCTooling, "sTISensor");
-            this.comboBoxEx001.Text = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3)).ToString();
+            this.comboBoxEx001.SelectedIndex = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3));
         }
         private void gPSensorChannel005_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             Common.SelectTabitem(sTCTooling, "sTISensor");
-            this.comboBoxEx001.Text = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3)).ToString();
+            this.comboBoxEx001.SelectedIndex = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3));
         }
         private void gPSensorChannel006_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             Common.SelectTabitem(sTCTooling, "sTISensor");
-            this.comboBoxEx001.Text = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3)).ToString();
+            this.comboBoxEx001.SelectedIndex = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3));
         }
         private void gPSensorChannel007_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             Common.SelectTabitem(sTCTooling, "sTISensor");
-            this.comboBoxEx001.Text = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3)).ToString();
+            this.comboBoxEx001.SelectedIndex = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3));
         }
         private void gPSensorChannel008_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             Common.SelectTabitem(sTCTooling, "sTISensor");
-            this.comboBoxEx001.Text = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3)).ToString();
+            this.comboBoxEx001.SelectedIndex = Convert.ToInt32(((GroupPanel)sender).Name.Substring(15, 3));
         }
 
         private void comboBoxEx001_SelectedIndexChanged(object sender, EventArgs e)
