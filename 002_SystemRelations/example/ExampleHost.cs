@@ -20,11 +20,11 @@ namespace RelationsExample
     public partial class ExampleHost : IDisposable
     {
         public static readonly string[] Names = { "GE600", "NA1000DII", "NA1000DIIAll", "NA1100DP",
-            "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm" };
+            "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm", "GasDataInput", "RelationsGasDataInput" };
 
         public readonly Modbus mb = new Modbus();
         public SerialPort Port = new SerialPort();
-        public readonly Control Control;
+        public Control Control;
         public readonly DataTable Table;
         public byte SlaveId = 1;
         /// <summary>GE600: the addresses its last "FOR" message named (one for the detail view).</summary>
@@ -37,8 +37,8 @@ namespace RelationsExample
 
         public ExampleHost(string name)
         {
-            Control = (Control)Activator.CreateInstance(typeof(MiddleModule).Assembly.GetType("System.Relations.UC." + name, true));
-            Table = LoadTable(Path.Combine(Dir, "data", name + ".txt"));
+            Control = GasDialog(name) ?? (Control)Activator.CreateInstance(typeof(MiddleModule).Assembly.GetType("System.Relations.UC." + name, true));
+            Table = lbxsampleA != null ? new DataTable() : LoadTable(Path.Combine(Dir, "data", name + ".txt"));
             if (Control is MeterNumForm) ((MeterNumForm)Control).Customfields = Table;
             else Set(Control, "ConfiguratioDt", Table);
             Set(Control, "ConfiguratioSlaveID", SlaveId.ToString());
@@ -68,13 +68,14 @@ namespace RelationsExample
             SerialSetDatabase.FirebirdComSet("DATACOM", portName, "500", "1000");
             if (!SerialSetDatabase.SerialPortOAC(ref Port, "DATACOM", ref error)) return error;
             mb.SetSerialPort(Port);
+            GasDistribution.SetSerialPort(Port); RelationsGasDistribution.SetSerialPort(Port);
             return null;
         }
 
         /// <summary>The control in a window, or the dialog itself.</summary>
         public Form Window()
         {
-            Form form = Control as Form;
+            Form form = GasWindow() ?? Control as Form;
             if (form != null) return form;
             form = new Form { Text = "System.Relations " + Control.GetType().Name, ClientSize = Control.Size };
             Control.Dock = DockStyle.Fill;
@@ -116,6 +117,7 @@ namespace RelationsExample
         private void OnSend(object sender, object msg)
         {
             object[] m = msg as object[];
+            if (OnGas(sender, msg)) return;
             if (sender is NA1100DP && msg is string)
             {
                 SlaveId = Convert.ToByte(msg);

@@ -53,7 +53,7 @@ namespace System.Relations
                 GasDistribution.SetChannelValue(((DevComponents.DotNetBar.LabelX)(strmsg[5])).Name.ToString(),
                     strmsg[1].ToString());
                 lbxGasName.Text = strGasName;
-                ((GasUnitInput)sender).Dispose();
+                ((GasUnitInput)sender).Close();
             }
         }
 

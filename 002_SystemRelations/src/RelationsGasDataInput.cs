@@ -34,8 +34,8 @@ namespace System.Relations
 				RelationsGasDistribution.SetChannelValue(((Control)array[4]).Name.ToString(), array[0].ToString());
 				this.btxBackSetting.Text = backText;
 				this.btxSampleSetting.Text = text;
-				// The sub-dialog is disposed here, after its reply is read.
-				relationsGasUnitInput.Dispose();
+				// The sub-dialog is closed here, after its reply is read.
+				relationsGasUnitInput.Close();
 			}
 		}
 

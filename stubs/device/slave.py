@@ -4,7 +4,8 @@
 # meter4gas.txt for the format). Function codes 3 and 4 read the one register map, 5 stores a
 # coil and echoes, 6 writes one register and echoes, 16 writes several registers. Frames with a
 # bad CRC, for another slave id or with another function code are ignored. Every request and reply
-# is logged in hex with a timestamp.
+# is logged in hex with a timestamp. With "mode fffe" in the data file it also takes the gas
+# mixer's framed commands (FF FE LEN, then LEN bytes, no checksum; see fffe below) on the same line.
 #
 #   python3 slave.py PTY DATAFILE [--log FILE] [--gap SECONDS]
 #
@@ -99,6 +100,8 @@ def load(path):
                 target = rule['banks'].setdefault(number(toks[1], where), {})
             elif key == 'end':
                 target = regs
+            elif key == 'mode':
+                continue  # read by load_mode
             else:
                 start = number(toks[0], where)
                 vals = values(toks[1:], where)
@@ -118,6 +121,7 @@ class Slave:
         self.log_file = log
         self.slave, self.regs, self.selects = load(datafile)
         self.coils = {}
+        self.mode, self.mixer = load_mode(datafile), {}
         self.log('loaded %s: %d registers, slave id %s, %d bank selector(s)' % (
             datafile, len(self.regs), 'any' if self.slave is None else self.slave, len(self.selects)))
 
@@ -160,6 +164,12 @@ class Slave:
                 return
             buf += data
             while buf and not junk:
+                if self.mode == 'fffe' and buf[:2] == b'\xff\xfe':
+                    if len(buf) < 3 or len(buf) < 3 + buf[2]:
+                        break
+                    self.fffe(bytes(buf[:3 + buf[2]]))
+                    del buf[:3 + buf[2]]
+                    continue
                 n = self.frame_length(buf)
                 if n is None or len(buf) < n:
                     break
@@ -218,6 +228,42 @@ class Slave:
                 self.log('   0x%04X = %d selects %s: 0x%04X..0x%04X loaded' % (
                     rule['reg'], value, 'bank %d' % value if value in rule['banks'] else 'no bank (fill)',
                     rule['first'], rule['first'] + rule['count'] - 1))
+
+
+def load_mode(path):
+    """The framing named by a "mode NAME" line of the data file (only "fffe"), or None."""
+    with open(path, encoding='utf-8') as f:
+        for n, line in enumerate(f, 1):
+            toks = line.split('#')[0].split()
+            if toks and toks[0].lower() == 'mode':
+                if len(toks) != 2 or toks[1].lower() != 'fffe':
+                    raise DataFileError('%s:%d: mode fffe' % (path, n))
+                return 'fffe'
+    return None
+
+
+FFFE_SETTINGS = {1: 'sample', 2: 'gas', 3: 'flow', 4: 'sample gas', 5: 'sample unit'}
+FFFE_OPTIONS = {0: 'read', 1: 'start', 2: 'stop', 3: 'preheat'}
+
+
+def fffe(self, frame):
+    """A gas mixer command: FF FE 09 04 SETTING CHANNEL + six ASCII characters stores a channel
+    setting; FF FE 02 PAGE OPTION starts or stops distribution (PAGE 1 or 2); FF FE 03 03 CMD
+    CHANNEL and FF FE 02 05 01 (live data query) are only logged: their replies are not known."""
+    self.log('RX %s' % hexs(frame))
+    body = frame[3:]
+    if frame[2] == 9 and body[0] == 4 and body[1] in FFFE_SETTINGS and 1 <= body[2] <= 4:
+        channel, text = 'ABCD'[body[2] - 1], body[3:].decode('ascii', 'replace')
+        self.mixer[channel, FFFE_SETTINGS[body[1]]] = text
+        self.log('   channel %s %s = %s' % (channel, FFFE_SETTINGS[body[1]], text))
+    elif frame[2] == 2 and body[0] in (1, 2) and body[1] in FFFE_OPTIONS:
+        self.mixer['status'] = FFFE_OPTIONS[body[1]]
+        self.log('   page command %d: %s' % (body[0], FFFE_OPTIONS[body[1]]))
+    else:
+        self.log('   (not answered)')
+
+
+Slave.fffe = fffe
 
 
 def main():
