@@ -49,3 +49,31 @@ INSERT INTO M_D_PRODUCTS VALUES ('丙烷', 'C3H8', '%LEL');
 
 INSERT INTO SYSUSER VALUES ('1001', 'MxfyvrXQ5Se5/Dws+7qneg==');
 COMMIT;
+
+/* Gas mixer passages read and written by SerialSetDatabase (FirebirdGasPara, FirebirdUpateGas):
+   01..04 channels A..D, 05 the flow ("...t" names); FirebirdGasPara fills an empty table. */
+CREATE TABLE DISTRBUTION (
+  PASSAGE VARCHAR(10) NOT NULL PRIMARY KEY,
+  GAS     VARCHAR(10),
+  UNIT    VARCHAR(10),
+  DATA    FLOAT,
+  DATAP   FLOAT
+);
+
+/* System parameters read by SerialSetDatabase.FirebirdParaSet, in this order: K1 15 s (1) or 10 s (0),
+   deduct blank and meter (1/0), repeat zeroing before metering (1/0), remote calibration gas
+   concentration, remote calibration gas scale, three more values. */
+CREATE TABLE PARAMETERSET (
+  F_ID    INTEGER NOT NULL PRIMARY KEY,
+  F_VALUE DOUBLE PRECISION
+);
+
+INSERT INTO PARAMETERSET VALUES (1, 0);
+INSERT INTO PARAMETERSET VALUES (2, 0);
+INSERT INTO PARAMETERSET VALUES (3, 0);
+INSERT INTO PARAMETERSET VALUES (4, 0);
+INSERT INTO PARAMETERSET VALUES (5, 0);
+INSERT INTO PARAMETERSET VALUES (6, 0);
+INSERT INTO PARAMETERSET VALUES (7, 0);
+INSERT INTO PARAMETERSET VALUES (8, 0);
+COMMIT;
