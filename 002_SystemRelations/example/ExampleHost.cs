@@ -86,6 +86,7 @@ namespace RelationsExample
         public bool Poll()
         {
             if (Table.Rows.Count == 0 || !Table.Columns.Contains("PRODUCTPROTOCOLREAD")) return true;
+            if (Control is GE600) return PollGE600();
             int first = Address(Table.Rows[0]);
             ushort[] v = Read(SlaveId, first, Address(Table.Rows[Table.Rows.Count - 1]) - first + 2);
             if (v == null) return false;
@@ -123,6 +124,7 @@ namespace RelationsExample
             }
             else if (sender is MeterNumForm) MeterValues = msg as string[];
             if (m == null || m.Length < 4 || !true.Equals(m[m.Length == 4 ? 3 : 4])) return;
+            if (sender is GE600 && OnGE600(m)) return;
             object target = (m.Length > 4 ? m[3] : null) ?? sender;
             ushort hi = Convert.ToUInt16(m[0]), lo = Convert.ToUInt16(m[1]);
             ushort[] regs = Registers(m[2], sender is RegistersWriteForm);

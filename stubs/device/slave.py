@@ -1,7 +1,8 @@
 #!/usr/bin/env python3
 # Stand-in for the real meter/instrument, written for this project: a plain Modbus RTU slave on a
 # serial line (here one end of a socat pseudo-terminal pair). Registers come from a data file (see
-# meter4gas.txt for the format). Function codes 3 and 4 read the one register map, 5 stores a
+# meter4gas.txt for the format; each "slave N" line starts the register map of slave N, so one file
+# can serve several ids, see ge600.txt). Function codes 3 and 4 read the one register map, 5 stores a
 # coil and echoes, 6 writes one register and echoes, 16 writes several registers. Frames with a
 # bad CRC, for another slave id or with another function code are ignored. Every request and reply
 # is logged in hex with a timestamp.
@@ -69,9 +70,9 @@ def values(tokens, where):
 
 
 def load(path):
-    """Returns (slave id or None for any, register dict, list of select rules). A select rule is a
+    """Returns ({slave id or None for any: register dict}, list of select rules). A select rule is a
     dict: reg, first, count, fill, banks {value: {address: register value}}."""
-    slave, regs, selects = 1, {}, []
+    slave, regs, selects, maps = 1, {}, [], {}
     target, rule = regs, None
     with open(path, encoding='utf-8') as f:
         for n, line in enumerate(f, 1):
@@ -85,6 +86,7 @@ def load(path):
                 if len(toks) != 2:
                     raise DataFileError(where + ': slave N|any')
                 slave = None if toks[1].lower() == 'any' else number(toks[1], where)
+                regs = target = maps.setdefault(slave, {} if maps else regs)
             elif key == 'select':
                 if len(toks) not in (4, 5):
                     raise DataFileError(where + ': select REG FIRST COUNT [FILL]')
@@ -109,17 +111,19 @@ def load(path):
                     if target is not regs and not rule['first'] <= a < rule['first'] + rule['count']:
                         raise DataFileError('%s: 0x%04X is outside the bank range' % (where, a))
                     target[a] = v
-    return slave, regs, selects
+    return maps or {slave: regs}, selects
 
 
 class Slave:
     def __init__(self, fd, datafile, log, gap):
         self.fd, self.gap = fd, gap
         self.log_file = log
-        self.slave, self.regs, self.selects = load(datafile)
+        self.maps, self.selects = load(datafile)
+        self.regs = next(iter(self.maps.values()))
         self.coils = {}
         self.log('loaded %s: %d registers, slave id %s, %d bank selector(s)' % (
-            datafile, len(self.regs), 'any' if self.slave is None else self.slave, len(self.selects)))
+            datafile, sum(map(len, self.maps.values())), ' '.join('any' if k is None else str(k) for k in self.maps),
+            len(self.selects)))
 
     def log(self, text):
         t = time.time()
@@ -172,9 +176,10 @@ class Slave:
 
     def handle(self, req):
         sid, fc = req[0], req[1]
-        if sid != 0 and self.slave is not None and sid != self.slave:
+        if sid != 0 and sid not in self.maps and None not in self.maps:
             self.log('RX %s  (ignored: slave id %d)' % (hexs(req), sid))
             return
+        self.regs = self.maps.get(sid, self.maps.get(None, self.regs))
         self.log('RX %s' % hexs(req))
         a, v = (req[2] << 8) | req[3], (req[4] << 8) | req[5]
         if fc in (3, 4):
