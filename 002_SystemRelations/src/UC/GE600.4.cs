@@ -305,9 +305,7 @@ namespace System.Relations.UC
 			// Array.Resize drops the last element and keeps the rest in order.
 			this.picount--;
 			Array.Resize<ushort>(ref this.puAddress, this.picount);
-			this.puAddress[this.picount - 1] = Convert.ToUInt16(this.tBXAddressSet.Text);
-			// Disabling remove at one address keeps picount at 1 or more, which the index picount
-			// - 1 relies on.
+			// Disabling remove at one address keeps picount at 1 or more.
 			if (this.picount == 1)
 			{
 				this.btXRemoveAddress.Enabled = false;
