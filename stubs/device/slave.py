@@ -2,7 +2,7 @@
 # Stand-in for the real meter/instrument, written for this project: a plain Modbus RTU slave on a
 # serial line (here one end of a socat pseudo-terminal pair). Registers come from a data file (see
 # meter4gas.txt for the format; each "slave N" line starts the register map of slave N, so one file
-# can serve several ids, see ge600.txt). Function codes 3 and 4 read the one register map, 5 stores a
+# can serve several ids, see ge600.txt). Function codes 3 and 4 read the slave's register map, 5 stores a
 # coil and echoes, 6 writes one register and echoes, 16 writes several registers. Frames with a
 # bad CRC, for another slave id or with another function code are ignored. Every request and reply
 # is logged in hex with a timestamp.
