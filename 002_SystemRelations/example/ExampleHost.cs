@@ -65,7 +65,7 @@ namespace RelationsExample
         {
             SerialSetDatabase.DatabaseName = Path.Combine(Dir, "RELATIONSDB.fdb");
             string error = "";
-            SerialSetDatabase.FirebirdComSet("DATACOM", portName, "500", "1000");
+            SerialSetDatabase.FirebirdComSet("DATACOM", portName, "1000", "1000");
             if (!SerialSetDatabase.SerialPortOAC(ref Port, "DATACOM", ref error)) return error;
             mb.SetSerialPort(Port);
             GasDistribution.SetSerialPort(Port); RelationsGasDistribution.SetSerialPort(Port);

@@ -77,7 +77,8 @@ fi
 python3 "$HERE/slave.py" "$PRIV" "$DATA" --log "$LOG" > /dev/null 2>> "$LOG" &
 SLAVE=$!
 echo "$SOCAT $SLAVE" > "$PIDS"
-sleep 0.5
+# ready once the slave has opened its end and logged its registers
+for _ in $(seq 100); do grep -q " loaded " "$LOG" || ! alive "$SLAVE" slave.py && break; sleep 0.1; done
 if ! alive "$SLAVE" slave.py; then
   echo "slave.py stopped:" >&2; cat "$LOG" >&2
   stop_device "$LINK" > /dev/null; exit 1
