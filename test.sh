@@ -10,9 +10,10 @@ OUT="$ROOT/tests/Houseware.Tests/bin/Debug/net48"
 ROUT="$ROOT/tests/Relations.Tests/bin/Debug/net48"
 XUNIT="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 setup_native
-rm -f "$OUT/RELATIONSDB.fdb" "$ROUT/RELATIONSDB.fdb"
+rm -f "$OUT/RELATIONSDB.fdb" "$ROUT/RELATIONSDB.fdb" "$ROUT/NA1000FC.fdb"
 make_db "$OUT"
 make_example_db "$ROUT"
+make_na1000_db "$ROUT"
 export METER_PORT=${METER_PORT:-/dev/ttyUSB21} EXAMPLE_PORT=${EXAMPLE_PORT:-/dev/ttyUSB25}
 export METER_LOG="$ROOT/bin/device/$(basename "$METER_PORT").log"
 start_device "$ROOT/stubs/device/meter4gas.txt" "$METER_PORT"

@@ -59,3 +59,13 @@ make_example_db() {
     isql-fb -q -i "$1/create-db.sql"
   fi
 }
+
+# make_na1000_db DIR: creates DIR/NA1000FC.fdb (CommunicationStack.NA1000) from the shipped schema
+# where it is missing.
+make_na1000_db() {
+  if [ ! -f "$1/NA1000FC.fdb" ]; then
+    { echo "CREATE DATABASE '$1/NA1000FC.fdb' USER 'SYSDBA' PASSWORD 'masterkey';"
+      cat "$ROOT/002_SystemRelations/db/NA1000FC.sql"; } > "$1/create-na1000.sql"
+    isql-fb -q -i "$1/create-na1000.sql"
+  fi
+}

@@ -4,7 +4,8 @@
 # meter4gas.txt for the format). Function codes 3 and 4 read the one register map, 5 stores a
 # coil and echoes, 6 writes one register and echoes, 16 writes several registers. Frames with a
 # bad CRC, for another slave id or with another function code are ignored. Every request and reply
-# is logged in hex with a timestamp.
+# is logged in hex with a timestamp. "mode ascii" in the data file chooses the infrared sensors'
+# ASCII framing instead (see Slave.run_ascii).
 #
 #   python3 slave.py PTY DATAFILE [--log FILE] [--gap SECONDS]
 #
@@ -39,6 +40,11 @@ def with_crc(body):
     return bytes(body) + bytes([crc & 0xFF, crc >> 8])
 
 
+def lrc(chars):
+    """Checksum of the infrared sensors' ASCII frames (see Slave.run_ascii)."""
+    return b'%02X' % (-sum(chars) & 0xFF)
+
+
 def hexs(data):
     return ' '.join('%02X' % b for b in data)
 
@@ -71,7 +77,7 @@ def values(tokens, where):
 def load(path):
     """Returns (slave id or None for any, register dict, list of select rules). A select rule is a
     dict: reg, first, count, fill, banks {value: {address: register value}}."""
-    slave, regs, selects = 1, {}, []
+    slave, regs, selects, mode = 1, {}, [], 'rtu'
     target, rule = regs, None
     with open(path, encoding='utf-8') as f:
         for n, line in enumerate(f, 1):
@@ -85,6 +91,10 @@ def load(path):
                 if len(toks) != 2:
                     raise DataFileError(where + ': slave N|any')
                 slave = None if toks[1].lower() == 'any' else number(toks[1], where)
+            elif key == 'mode':
+                if len(toks) != 2 or toks[1].lower() not in ('rtu', 'ascii', 'ascii-echo'):
+                    raise DataFileError(where + ': mode rtu|ascii|ascii-echo')
+                mode = toks[1].lower()
             elif key == 'select':
                 if len(toks) not in (4, 5):
                     raise DataFileError(where + ': select REG FIRST COUNT [FILL]')
@@ -109,14 +119,14 @@ def load(path):
                     if target is not regs and not rule['first'] <= a < rule['first'] + rule['count']:
                         raise DataFileError('%s: 0x%04X is outside the bank range' % (where, a))
                     target[a] = v
-    return slave, regs, selects
+    return slave, regs, selects, mode
 
 
 class Slave:
     def __init__(self, fd, datafile, log, gap):
         self.fd, self.gap = fd, gap
         self.log_file = log
-        self.slave, self.regs, self.selects = load(datafile)
+        self.slave, self.regs, self.selects, self.mode = load(datafile)
         self.coils = {}
         self.log('loaded %s: %d registers, slave id %s, %d bank selector(s)' % (
             datafile, len(self.regs), 'any' if self.slave is None else self.slave, len(self.selects)))
@@ -141,6 +151,8 @@ class Slave:
         return None
 
     def run(self):
+        if self.mode != 'rtu':
+            return self.run_ascii()
         buf, junk = bytearray(), False
         while True:
             ready, _, _ = select.select([self.fd], [], [], self.gap if buf else None)
@@ -203,6 +215,63 @@ class Slave:
             return  # broadcast: applied, no reply
         os.write(self.fd, reply)
         self.log('TX %s' % hexs(reply))
+
+    # ASCII framing of the infrared gas sensors (InfraredSerial.cs): ':', then slave id, function,
+    # start and count (FC3) or value (FC6) as 2+2+4+4 hex digits, a checksum and CR LF. The checksum
+    # is computed as InfraredSerial computes it: the two's complement of the sum of the characters
+    # between ':' and the checksum, as two hex digits. FC3 is answered ':' id 03 byte-count and four
+    # hex digits a register; FC6 writes the register and is answered like a one-register read of
+    # the written value (15 characters, the length InfraredSerial reads for its writes). In mode
+    # ascii-echo every request is first echoed, as by the sensors InfraredSerial.CyroLiaSendFc3
+    # serves. Frames with a bad checksum, for another slave id or another function are ignored.
+    def run_ascii(self):
+        buf = bytearray()
+        while True:
+            ready, _, _ = select.select([self.fd], [], [], self.gap if buf else None)
+            if not ready:
+                self.log('RX %r  (ignored: incomplete frame)' % bytes(buf))
+                buf.clear()
+                continue
+            try:
+                data = os.read(self.fd, 512)
+            except OSError as e:
+                self.log('read failed (%s), stopping' % e)
+                return
+            if not data:
+                self.log('end of line, stopping')
+                return
+            buf += data
+            while b'\n' in buf:
+                n = buf.index(b'\n') + 1
+                frame = bytes(buf[:n])
+                del buf[:n]
+                self.handle_ascii(frame)
+
+    def handle_ascii(self, req):
+        text = req.decode('ascii', 'replace').rstrip('\r\n')
+        body = req[1:-4]
+        if not re.fullmatch(rb':[0-9A-F]{14}\r\n', req):
+            self.log('RX %s  (ignored: not a frame)' % text)
+            return
+        if lrc(body) != req[-4:-2]:
+            self.log('RX %s  (ignored: bad checksum, %s expected)' % (text, lrc(body).decode()))
+            return
+        sid, fc, a, v = int(body[0:2], 16), int(body[2:4], 16), int(body[4:8], 16), int(body[8:12], 16)
+        if self.slave is not None and sid != self.slave or fc not in (3, 6):
+            self.log('RX %s  (ignored: slave id %d, function %d)' % (text, sid, fc))
+            return
+        self.log('RX %s' % text)
+        if self.mode == 'ascii-echo':
+            os.write(self.fd, req)
+            self.log('TX %s  (echo)' % text)
+        if fc == 3:
+            out = '%02X03%02X' % (sid, 2 * v) + ''.join('%04X' % self.regs.get(a + i, 0) for i in range(v))
+        else:
+            self.write(a, [v])
+            out = '%02X0602%04X' % (sid, v)
+        reply = b':' + out.encode() + lrc(out.encode()) + b'\r\n'
+        os.write(self.fd, reply)
+        self.log('TX %s' % reply.decode().rstrip('\r\n'))
 
     def write(self, start, vals):
         for i, v in enumerate(vals):

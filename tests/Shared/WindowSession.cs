@@ -66,7 +66,7 @@ namespace TestSupport
         /// with Parallel.ForEach, which under Mono can wait forever once the thread pool has stopped:
         /// the test run leaves it no pool clean-up to do (the connections end with the process).
         /// </summary>
-        private static void ReleaseFirebirdPools()
+        internal static void ReleaseFirebirdPools()
         {
             typeof(FbConnection).Assembly.GetType("FirebirdSql.Data.Common.ShutdownHelper")
                 .GetField("_pools", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new ConcurrentBag<Action>());
