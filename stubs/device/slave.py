@@ -75,8 +75,8 @@ def values(tokens, where):
 
 
 def load(path):
-    """Returns (slave id or None for any, register dict, list of select rules). A select rule is a
-    dict: reg, first, count, fill, banks {value: {address: register value}}."""
+    """Returns (slave id or None for any, register dict, list of select rules, mode). A select rule
+    is a dict: reg, first, count, fill, banks {value: {address: register value}}."""
     slave, regs, selects, mode = 1, {}, [], 'rtu'
     target, rule = regs, None
     with open(path, encoding='utf-8') as f:
