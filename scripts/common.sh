@@ -51,11 +51,16 @@ with_display() {
   if [ -n "$DISPLAY" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi
 }
 
-# make_example_db DIR: creates DIR/RELATIONSDB.fdb from the shipped schema where it is missing.
-make_example_db() {
-  if [ ! -f "$1/RELATIONSDB.fdb" ]; then
-    { echo "CREATE DATABASE '$1/RELATIONSDB.fdb' USER 'SYSDBA' PASSWORD 'masterkey';"
-      cat "$ROOT/001_Houseware/db/RELATIONSDB.sql"; } > "$1/create-db.sql"
-    isql-fb -q -i "$1/create-db.sql"
+# make_fdb FILE SCHEMA: creates the Firebird file FILE from the SQL script SCHEMA where it is missing.
+make_fdb() {
+  if [ ! -f "$1" ]; then
+    { echo "CREATE DATABASE '$1' USER 'SYSDBA' PASSWORD 'masterkey';"; cat "$2"; } > "$1.sql"
+    isql-fb -q -i "$1.sql"
   fi
 }
+
+# make_example_db DIR: DIR/RELATIONSDB.fdb, for Houseware, the library's example and its tests.
+make_example_db() { make_fdb "$1/RELATIONSDB.fdb" "$ROOT/001_Houseware/db/RELATIONSDB.sql"; }
+
+# make_na1000_db DIR: DIR/NA1000FC.fdb (CommunicationStack.NA1000).
+make_na1000_db() { make_fdb "$1/NA1000FC.fdb" "$ROOT/002_SystemRelations/db/NA1000FC.sql"; }
