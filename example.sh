@@ -2,7 +2,8 @@
 # The library's example: builds RelationsExample, creates its RELATIONSDB.fdb where missing,
 # starts the device stand-in on /dev/ttyUSB24 with DATAFILE (default: the instrument's file in
 # stubs/device) and shows the control or dialog NAME of System.Relations (under Xvfb when no
-# display is set). The stand-in stops when the window closes.
+# display is set). The stand-in stops when the window closes. The density instruments get a second
+# stand-in, their display modules (stubs/device/densitymeter.txt), on /dev/ttyUSB26.
 #   ./example.sh NAME [DATAFILE]
 set -e
 . "$(dirname "$0")/scripts/common.sh"
@@ -10,12 +11,15 @@ case "$1" in
   GE600) data=ge600.txt ;;
   NA1000DII|NA1000DIIAll) data=na1000dii.txt ;;
   NA1100DP|RegisterWriteForm|RegistersWriteForm|SNNumForm|MeterNumForm) data=na1100dp.txt ;;
-  *) echo "usage: $0 NAME [DATAFILE]; NAME: GE600 NA1000DII NA1000DIIAll NA1100DP RegisterWriteForm RegistersWriteForm SNNumForm MeterNumForm" >&2; exit 2 ;;
+  DensityCali|DensityPress|DensityTransmitter) data=$(echo "$1" | tr A-Z a-z).txt meter=/dev/ttyUSB26 ;;
+  *) echo "usage: $0 NAME [DATAFILE]; NAME: GE600 NA1000DII NA1000DIIAll NA1100DP RegisterWriteForm RegistersWriteForm SNNumForm MeterNumForm DensityCali DensityPress DensityTransmitter" >&2; exit 2 ;;
 esac
 dotnet build "$ROOT/002_SystemRelations/example/RelationsExample.csproj" -nologo -v q
 OUT="$ROOT/002_SystemRelations/example/bin/Debug/net48"
 setup_native
 make_example_db "$OUT"
+if [ -n "$meter" ]; then start_device "$ROOT/stubs/device/densitymeter.txt" $meter; trap - EXIT; fi
 start_device "${2:-$ROOT/stubs/device/$data}" /dev/ttyUSB24
+[ -z "$meter" ] || trap '"$ROOT/stubs/device/start-device.sh" stop /dev/ttyUSB24 >/dev/null; "$ROOT/stubs/device/start-device.sh" stop $meter >/dev/null' EXIT
 cd "$OUT"
-with_display mono RelationsExample.exe "$1" /dev/ttyUSB24 || true
+with_display mono RelationsExample.exe "$1" /dev/ttyUSB24 $meter || true

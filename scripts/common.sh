@@ -51,11 +51,17 @@ with_display() {
   if [ -n "$DISPLAY" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi
 }
 
-# make_example_db DIR: creates DIR/RELATIONSDB.fdb from the shipped schema where it is missing.
+# make_example_db DIR: creates DIR/RELATIONSDB.fdb and DIR/Lorronix.FDB (the density instruments'
+# file, opened by that name) from the shipped schemas where they are missing.
 make_example_db() {
   if [ ! -f "$1/RELATIONSDB.fdb" ]; then
     { echo "CREATE DATABASE '$1/RELATIONSDB.fdb' USER 'SYSDBA' PASSWORD 'masterkey';"
       cat "$ROOT/001_Houseware/db/RELATIONSDB.sql"; } > "$1/create-db.sql"
     isql-fb -q -i "$1/create-db.sql"
+  fi
+  if [ ! -f "$1/Lorronix.FDB" ]; then
+    { echo "CREATE DATABASE '$1/Lorronix.FDB' USER 'SYSDBA' PASSWORD 'masterkey';"
+      cat "$ROOT/002_SystemRelations/db/Lorronix.sql"; } > "$1/create-lorronix.sql"
+    isql-fb -q -i "$1/create-lorronix.sql"
   fi
 }

@@ -20,7 +20,7 @@ namespace RelationsExample
     public partial class ExampleHost : IDisposable
     {
         public static readonly string[] Names = { "GE600", "NA1000DII", "NA1000DIIAll", "NA1100DP",
-            "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm" };
+            "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm", "DensityCali", "DensityPress", "DensityTransmitter" };
 
         public readonly Modbus mb = new Modbus();
         public SerialPort Port = new SerialPort();
@@ -37,8 +37,8 @@ namespace RelationsExample
 
         public ExampleHost(string name)
         {
-            Control = (Control)Activator.CreateInstance(typeof(MiddleModule).Assembly.GetType("System.Relations.UC." + name, true));
-            Table = LoadTable(Path.Combine(Dir, "data", name + ".txt"));
+            Control = (Control)Activator.CreateInstance(typeof(MiddleModule).Assembly.GetType(Namespace(name) + name, true));
+            Table = IsDensity ? new DataTable() : LoadTable(Path.Combine(Dir, "data", name + ".txt"));
             if (Control is MeterNumForm) ((MeterNumForm)Control).Customfields = Table;
             else Set(Control, "ConfiguratioDt", Table);
             Set(Control, "ConfiguratioSlaveID", SlaveId.ToString());
@@ -68,7 +68,7 @@ namespace RelationsExample
             SerialSetDatabase.FirebirdComSet("DATACOM", portName, "500", "1000");
             if (!SerialSetDatabase.SerialPortOAC(ref Port, "DATACOM", ref error)) return error;
             mb.SetSerialPort(Port);
-            return null;
+            return IsDensity ? OpenDensity() : null;
         }
 
         /// <summary>The control in a window, or the dialog itself.</summary>
@@ -116,6 +116,7 @@ namespace RelationsExample
         private void OnSend(object sender, object msg)
         {
             object[] m = msg as object[];
+            if (IsDensity) OnDensitySend(sender, msg);
             if (sender is NA1100DP && msg is string)
             {
                 SlaveId = Convert.ToByte(msg);
@@ -187,6 +188,7 @@ namespace RelationsExample
         public void Dispose()
         {
             MiddleModule.eventSend -= OnSend;
+            CloseDensity();
             if (Port.IsOpen) Port.Close();
         }
     }

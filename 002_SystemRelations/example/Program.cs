@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace RelationsExample
 {
     /// <summary>
-    /// RelationsExample NAME [PORT]: shows the control or dialog NAME of System.Relations.UC, opens
-    /// PORT (default /dev/ttyUSB24) through SYSCONF and lets ExampleHost do the host's part; a
+    /// RelationsExample NAME [PORT [METERPORT]]: shows the control or dialog NAME of System.Relations, opens
+    /// PORT (default /dev/ttyUSB24; METERPORT: the density instruments' display modules) through SYSCONF and lets ExampleHost do the host's part; a
     /// control is polled every second.
     /// </summary>
     internal static class Program
@@ -15,10 +15,11 @@ namespace RelationsExample
         {
             if (args.Length < 1 || Array.IndexOf(ExampleHost.Names, args[0]) < 0)
             {
-                Console.Error.WriteLine("usage: RelationsExample NAME [PORT]; NAME is one of " + string.Join(" ", ExampleHost.Names));
+                Console.Error.WriteLine("usage: RelationsExample NAME [PORT [METERPORT]]; NAME is one of " + string.Join(" ", ExampleHost.Names));
                 return 2;
             }
             Application.EnableVisualStyles();
+            if (args.Length > 2) ExampleHost.MeterPortName = args[2];
             using (ExampleHost host = new ExampleHost(args[0]))
             {
                 string error = host.OpenPort(args.Length > 1 ? args[1] : "/dev/ttyUSB24");

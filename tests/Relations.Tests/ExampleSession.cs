@@ -18,7 +18,7 @@ namespace Relations.Tests
     internal sealed class ExampleSession : WindowSession
     {
         public static readonly string Link = Environment.GetEnvironmentVariable("EXAMPLE_PORT") ?? "/dev/ttyUSB25";
-        private static readonly string Root = FindRoot();
+        internal static readonly string Root = FindRoot();
         private static readonly string Log = Path.Combine(Root, "bin", "device", Path.GetFileName(Link) + ".log");
 
         public readonly ExampleHost Host;
@@ -61,7 +61,7 @@ namespace Relations.Tests
                 return new StreamReader(s).ReadToEnd();
         }
 
-        private static void Device(string data, string link)
+        internal static void Device(string data, string link)
         {
             string script = Path.Combine(Root, "stubs", "device", "start-device.sh");
             foreach (string args in data == null ? new[] { "stop " + link } : new[] { "stop " + link, data + " " + link })
