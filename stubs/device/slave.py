@@ -4,7 +4,7 @@
 # meter4gas.txt for the format). Function codes 3 and 4 read the one register map, 5 stores a
 # coil and echoes, 6 writes one register and echoes, 16 writes several registers. Frames with a
 # bad CRC, for another slave id or with another function code are ignored. Every request and reply
-# is logged in hex with a timestamp.
+# is logged in hex with a timestamp. A "clock" line makes two registers read the time of day.
 #
 #   python3 slave.py PTY DATAFILE [--log FILE] [--gap SECONDS]
 #
@@ -99,6 +99,8 @@ def load(path):
                 target = rule['banks'].setdefault(number(toks[1], where), {})
             elif key == 'end':
                 target = regs
+            elif key == 'clock':
+                continue  # read by load_clocks
             else:
                 start = number(toks[0], where)
                 vals = values(toks[1:], where)
@@ -112,11 +114,26 @@ def load(path):
     return slave, regs, selects
 
 
+def load_clocks(path):
+    """The "clock REG [OFFSET]" lines: REG and REG+1 read the time of day in 10 ms units since
+    local midnight less OFFSET, high word first (a device's running clock)."""
+    clocks = []
+    with open(path, encoding='utf-8') as f:
+        for n, line in enumerate(f, 1):
+            toks = TOKEN.findall(line.split('#')[0])
+            if toks and toks[0].lower() == 'clock':
+                if len(toks) not in (2, 3):
+                    raise DataFileError('%s:%d: clock REG [OFFSET]' % (path, n))
+                clocks.append((number(toks[1], path), int(toks[2]) if len(toks) == 3 else 0))
+    return clocks
+
+
 class Slave:
     def __init__(self, fd, datafile, log, gap):
         self.fd, self.gap = fd, gap
         self.log_file = log
         self.slave, self.regs, self.selects = load(datafile)
+        self.clocks = load_clocks(datafile)
         self.coils = {}
         self.log('loaded %s: %d registers, slave id %s, %d bank selector(s)' % (
             datafile, len(self.regs), 'any' if self.slave is None else self.slave, len(self.selects)))
@@ -183,7 +200,7 @@ class Slave:
                 return
             data = []
             for i in range(v):
-                r = self.regs.get(a + i, 0)
+                r = self.clock(a + i)
                 data += [r >> 8, r & 0xFF]
             reply = with_crc(bytes([sid, fc, 2 * v]) + bytes(data))
         elif fc == 5:
@@ -203,6 +220,15 @@ class Slave:
             return  # broadcast: applied, no reply
         os.write(self.fd, reply)
         self.log('TX %s' % hexs(reply))
+
+    def clock(self, a):
+        """Register a, or a word of a clock: 10 ms units since local midnight less its offset."""
+        for reg, offset in self.clocks:
+            if a in (reg, reg + 1):
+                t = time.time()
+                now = int((t - time.mktime(time.localtime(t)[:3] + (0, 0, 0, 0, 0, -1))) * 100) - offset
+                return now >> 16 if a == reg else now & 0xFFFF
+        return self.regs.get(a, 0)
 
     def write(self, start, vals):
         for i, v in enumerate(vals):

@@ -61,6 +61,15 @@ namespace Relations.Tests
                 ExampleSession.Pump(() => false, 200);
             }
 
+            /// <summary>Clicks a switch: Click, then MouseClick, as a mouse click raises them.</summary>
+            public void Flip(string name)
+            {
+                Control c = F<Control>(name);
+                foreach (var e in new object[] { EventArgs.Empty, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) })
+                    typeof(Control).GetMethod(e is MouseEventArgs ? "OnMouseClick" : "OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new[] { e });
+                ExampleSession.Pump(() => false, 100);
+            }
+
             public bool Until(Func<bool> condition)
             {
                 return ExampleSession.Pump(condition, 8000);
@@ -92,21 +101,21 @@ namespace Relations.Tests
                 Assert.Contains("RX 01 06 00 00 00 01", ExampleSession.DeviceLog());   // relay check entered
                 Assert.True(b.Until(() => b.F<TextBox>("tBXCalibrationMember").Text == "1234"));
                 Assert.Equal("ABCD", b.F<TextBox>("tBXCalibrationNumber").Text);
-                b.F<CheckBox>("cBXStation8").Checked = false;
+                b.F<CheckBox>("cBXStation2").Checked = false;
                 b.Wizard("下一步");
                 DataGridView parameters = b.F<DataGridView>("dGVXCalibrationParameter");
-                Assert.Equal("检测触点 工位1 工位2 工位3 工位4 工位5 工位6 工位7", string.Join(" ", parameters.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)));
+                Assert.Equal("检测触点 工位1 工位3 工位4 工位5 工位6 工位7 工位8", string.Join(" ", parameters.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)));
                 b.F<TextBox>("tBXAlarmPressTwo").Text = "0.48";
                 b.Call("btXFilling_Click", null, EventArgs.Empty);
-                Assert.Equal("0.4800", Cell(parameters, 3, "工位7"));
+                Assert.Equal("0.4800", Cell(parameters, 3, "工位8"));
                 string serial = new System.Relations.Communicationprotocol.DensityInstrument().FindDensityMaxLsbh();
 
                 b.Wizard("下一步");
-                // stations 1-7 get lock 1, lock 2, alarm 1, alarm 2 and overpressure in MPa x 10000, station 8 nothing
-                Assert.Contains("RX 01 10 12 C7 00 28 50 13 88 13 88 14 50 12 C0 00 00 13 88 13 88 14 50 12 C0 00 00", ExampleSession.DeviceLog());
-                Assert.Equal("5000", Lorronix("SELECT STATION7 FROM M_P_CALIBRATIONSTATION WHERE CONTACTVALUE = '闭锁1压力'").Rows[0][0]);
+                // the stations get lock 1, lock 2, alarm 1, alarm 2 and overpressure in MPa x 10000, station 2 nothing
+                Assert.Contains("RX 01 10 12 C7 00 28 50 13 88 13 88 14 50 12 C0 00 00 00 00 00 00 00 00 00 00 00 00 13 88", ExampleSession.DeviceLog());
+                Assert.Equal(new object[] { "", "5000" }, Lorronix("SELECT STATION2, STATION8 FROM M_P_CALIBRATIONSTATION WHERE CONTACTVALUE = '闭锁1压力'").Rows[0].ItemArray);
                 DataGridView verify = b.F<DataGridView>("dGVXCalibrationVerify");
-                Assert.True(b.Until(() => Cell(verify, 0, "工位7上升") == "10101" && Cell(verify, 3, "工位7上升") == "0.0000"));
+                Assert.True(b.Until(() => Cell(verify, 0, "工位8上升") == "10101" && Cell(verify, 3, "工位8上升") == "0.5010"));
                 Assert.Equal("第1次", b.F<Control>("lbXVerifyCount").Text);
                 Assert.Equal("0.5200", b.F<TextBox>("tBXVerifyPress").Text);
 
@@ -115,8 +124,8 @@ namespace Relations.Tests
                 Assert.True(b.Until(() => b.S.Window.IsDisposed));
                 DataRow title = Lorronix("SELECT * FROM M_P_CALIBRATIONRESULTTITLE WHERE CALIBRATION_BH = '" + serial + "'").Rows[0];
                 Assert.Equal(new object[] { "1", "7", "20.00", "1234", "ABCD" }, new[] { "CALIBRATION_COUNT", "CALIBRATION_STATIONCOUNT", "CALIBRATION_TEMP", "CALIBRATION_JYY", "CALIBRATION_JYBH" }.Select(c => title[c]));
-                DataTable temp = Lorronix("SELECT STATION_T, CALIBRATON_TEMP FROM M_P_CALIBRATIONTEMP WHERE CALIBRATION_BH = '" + serial + "' AND CALIBRATION_STATION = '工位7上升' AND CONTACTVALUE = '报警1'");
-                Assert.Equal(new object[] { "4000", "0.5200" }, temp.Rows[0].ItemArray);
+                DataTable temp = Lorronix("SELECT STATION_D, STATION_P, CALIBRATON_TEMP FROM M_P_CALIBRATIONTEMP WHERE CALIBRATION_BH = '" + serial + "' AND CALIBRATION_STATION = '工位8上升' AND CONTACTVALUE = '报警1'");
+                Assert.Equal(new object[] { "0.5010", "0.5200", "0.5200" }, temp.Rows[0].ItemArray);
             }
         }
 
@@ -242,6 +251,12 @@ namespace Relations.Tests
                 Assert.Contains("RX 01 06 07 D2 08 66", ExampleSession.DeviceLog());
                 Assert.Contains("RX 01 06 07 D4 19 64", ExampleSession.DeviceLog());
                 Assert.True(b.Until(() => temperature.Text == "21.50" && p20.Text == "0.6500"));
+                CheckBox automatic = b.F<CheckBox>("switchButtonTemperature");
+                Assert.False(automatic.Checked);
+                b.Flip("switchButtonTemperature");
+                Assert.True(b.Until(() => ExampleSession.DeviceLog().Contains("RX 01 06 07 D1 00 00")));
+                Assert.True(b.Until(() => temperature.Text == "23.50" && !temperature.Enabled));
+                Assert.True(automatic.Checked);
 
                 b.Call("btXON_Click", null, EventArgs.Empty);
                 Assert.Equal("停止", b.F<Control>("btXON").Text);

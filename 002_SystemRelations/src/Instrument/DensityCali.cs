@@ -549,13 +549,14 @@ namespace System.Relations.Instrument
                             if (i == 4)
                             {
                                 // Verify rows run lock1, lock2, alarm1, alarm2, overpressure. The
-                                // fifth maps to parameter row 5 because rated sits at row 4. Only
-                                // a single-digit station number is read.
-                                theStaton = dGVXCalibrationParameter.Rows[5].Cells[Convert.ToInt32(HeaderText.Substring(2, 1))].Value.ToString();
+                                // fifth maps to parameter row 5 because rated sits at row 4. The
+                                // station's parameter column is the one named by the header less
+                                // its direction.
+                                theStaton = dGVXCalibrationParameter.Rows[5].Cells[HeaderText.Substring(0, HeaderText.Length - 2)].Value.ToString();
                             }
                             else
                             {
-                                theStaton = dGVXCalibrationParameter.Rows[i].Cells[Convert.ToInt32(HeaderText.Substring(2, 1))].Value.ToString();
+                                theStaton = dGVXCalibrationParameter.Rows[i].Cells[HeaderText.Substring(0, HeaderText.Length - 2)].Value.ToString();
                             }
                         }
                         dGVXCalibrationVerify.Rows[1 + i].Cells[columnindex].Value = String.Format("{0:############0.0000}", theVerifyDensitys[i] / (10000));//校验过来数据的更新

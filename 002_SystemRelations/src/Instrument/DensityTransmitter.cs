@@ -906,6 +906,7 @@ namespace System.Relations.Instrument
             this.switchButtonTemperature.Size = new System.Drawing.Size(115, 31);
             this.switchButtonTemperature.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
             this.switchButtonTemperature.TabIndex = 128;
+            this.switchButtonTemperature.MouseClick += new System.Windows.Forms.MouseEventHandler(this.switchButtonTemperature_MouseClick);
             // 
             // lbXTemperatureSetUnit
             // 
