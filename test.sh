@@ -10,7 +10,7 @@ OUT="$ROOT/tests/Houseware.Tests/bin/Debug/net48"
 ROUT="$ROOT/tests/Relations.Tests/bin/Debug/net48"
 XUNIT="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 setup_native
-rm -f "$OUT/RELATIONSDB.fdb" "$ROUT/RELATIONSDB.fdb" "$ROUT/NA1000FC.fdb"
+rm -f "$OUT/RELATIONSDB.fdb" "$ROUT/RELATIONSDB.fdb" "$ROUT/Lorronix.FDB" "$ROUT/NA1000FC.fdb"
 make_db "$OUT"
 make_example_db "$ROUT"
 make_na1000_db "$ROUT"

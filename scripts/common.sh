@@ -59,8 +59,12 @@ make_fdb() {
   fi
 }
 
-# make_example_db DIR: DIR/RELATIONSDB.fdb, for Houseware, the library's example and its tests.
-make_example_db() { make_fdb "$1/RELATIONSDB.fdb" "$ROOT/001_Houseware/db/RELATIONSDB.sql"; }
+# make_example_db DIR: DIR/RELATIONSDB.fdb (Houseware, the library's example and its tests) and
+# DIR/Lorronix.FDB (the density instruments' file, opened by that name).
+make_example_db() {
+  make_fdb "$1/RELATIONSDB.fdb" "$ROOT/001_Houseware/db/RELATIONSDB.sql"
+  make_fdb "$1/Lorronix.FDB" "$ROOT/002_SystemRelations/db/Lorronix.sql"
+}
 
 # make_na1000_db DIR: DIR/NA1000FC.fdb (CommunicationStack.NA1000).
 make_na1000_db() { make_fdb "$1/NA1000FC.fdb" "$ROOT/002_SystemRelations/db/NA1000FC.sql"; }

@@ -20,7 +20,8 @@ namespace RelationsExample
     public partial class ExampleHost : IDisposable
     {
         public static readonly string[] Names = { "GE600", "NA1000DII", "NA1000DIIAll", "NA1100DP",
-            "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm", "GasDataInput", "RelationsGasDataInput" };
+            "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm", "GasDataInput", "RelationsGasDataInput",
+            "DensityCali", "DensityPress", "DensityTransmitter" };
 
         public readonly Modbus mb = new Modbus();
         public SerialPort Port = new SerialPort();
@@ -37,8 +38,8 @@ namespace RelationsExample
 
         public ExampleHost(string name)
         {
-            Control = GasDialog(name) ?? (Control)Activator.CreateInstance(typeof(MiddleModule).Assembly.GetType("System.Relations.UC." + name, true));
-            Table = lbxsampleA != null ? new DataTable() : LoadTable(Path.Combine(Dir, "data", name + ".txt"));
+            Control = GasDialog(name) ?? (Control)Activator.CreateInstance(typeof(MiddleModule).Assembly.GetType(Namespace(name) + name, true));
+            Table = lbxsampleA != null || IsDensity ? new DataTable() : LoadTable(Path.Combine(Dir, "data", name + ".txt"));
             if (Control is MeterNumForm) ((MeterNumForm)Control).Customfields = Table;
             else Set(Control, "ConfiguratioDt", Table);
             Set(Control, "ConfiguratioSlaveID", SlaveId.ToString());
@@ -69,7 +70,7 @@ namespace RelationsExample
             if (!SerialSetDatabase.SerialPortOAC(ref Port, "DATACOM", ref error)) return error;
             mb.SetSerialPort(Port);
             GasDistribution.SetSerialPort(Port); RelationsGasDistribution.SetSerialPort(Port);
-            return null;
+            return IsDensity ? OpenDensity() : null;
         }
 
         /// <summary>The control in a window, or the dialog itself.</summary>
@@ -121,6 +122,7 @@ namespace RelationsExample
             object[] m = msg as object[];
             if (OnSendNA1000(sender, m)) return;
             if (OnGas(sender, msg)) return;
+            if (IsDensity) OnDensitySend(sender, msg);
             if (sender is NA1100DP && msg is string)
             {
                 SlaveId = Convert.ToByte(msg);
@@ -193,6 +195,7 @@ namespace RelationsExample
         public void Dispose()
         {
             MiddleModule.eventSend -= OnSend;
+            CloseDensity();
             if (Port.IsOpen) Port.Close();
         }
     }

@@ -8,6 +8,7 @@
 # is logged in hex with a timestamp. With "mode fffe" in the data file it also takes the gas
 # mixer's framed commands (FF FE LEN, then LEN bytes, no checksum; see fffe below) on the same line;
 # "mode ascii" chooses the infrared sensors' ASCII framing instead (see Slave.run_ascii).
+# A "clock" line makes two registers read the time of day.
 #
 #   python3 slave.py PTY DATAFILE [--log FILE] [--gap SECONDS]
 #
@@ -112,6 +113,8 @@ def load(path):
                 if len(toks) != 2 or toks[1].lower() not in ('rtu', 'fffe', 'ascii', 'ascii-echo'):
                     raise DataFileError(where + ': mode rtu|fffe|ascii|ascii-echo')
                 mode = toks[1].lower()
+            elif key == 'clock':
+                continue  # read by load_clocks
             else:
                 start = number(toks[0], where)
                 vals = values(toks[1:], where)
@@ -125,12 +128,27 @@ def load(path):
     return maps or {slave: regs}, selects, mode
 
 
+def load_clocks(path):
+    """The "clock REG [OFFSET]" lines: REG and REG+1 read the time of day in 10 ms units since
+    local midnight less OFFSET, high word first (a device's running clock)."""
+    clocks = []
+    with open(path, encoding='utf-8') as f:
+        for n, line in enumerate(f, 1):
+            toks = TOKEN.findall(line.split('#')[0])
+            if toks and toks[0].lower() == 'clock':
+                if len(toks) not in (2, 3):
+                    raise DataFileError('%s:%d: clock REG [OFFSET]' % (path, n))
+                clocks.append((number(toks[1], path), int(toks[2]) if len(toks) == 3 else 0))
+    return clocks
+
+
 class Slave:
     def __init__(self, fd, datafile, log, gap):
         self.fd, self.gap = fd, gap
         self.log_file = log
         self.maps, self.selects, self.mode = load(datafile)
         self.regs = next(iter(self.maps.values()))
+        self.clocks = load_clocks(datafile)
         self.coils = {}
         self.mixer = {}
         self.log('loaded %s: %d registers, slave id %s, %d bank selector(s)' % (
@@ -208,7 +226,7 @@ class Slave:
                 return
             data = []
             for i in range(v):
-                r = self.regs.get(a + i, 0)
+                r = self.clock(a + i)
                 data += [r >> 8, r & 0xFF]
             reply = with_crc(bytes([sid, fc, 2 * v]) + bytes(data))
         elif fc == 5:
@@ -228,6 +246,15 @@ class Slave:
             return  # broadcast: applied, no reply
         os.write(self.fd, reply)
         self.log('TX %s' % hexs(reply))
+
+    def clock(self, a):
+        """Register a, or a word of a clock: 10 ms units since local midnight less its offset."""
+        for reg, offset in self.clocks:
+            if a in (reg, reg + 1):
+                t = time.time()
+                now = int((t - time.mktime(time.localtime(t)[:3] + (0, 0, 0, 0, 0, -1))) * 100) - offset
+                return now >> 16 if a == reg else now & 0xFFFF
+        return self.regs.get(a, 0)
 
     def write(self, start, vals):
         for i, v in enumerate(vals):
