@@ -10,7 +10,8 @@ case "$1" in
   GE600) data=ge600.txt ;;
   NA1000DII|NA1000DIIAll) data=na1000dii.txt ;;
   NA1100DP|RegisterWriteForm|RegistersWriteForm|SNNumForm|MeterNumForm) data=na1100dp.txt ;;
-  *) echo "usage: $0 NAME [DATAFILE]; NAME: GE600 NA1000DII NA1000DIIAll NA1100DP RegisterWriteForm RegistersWriteForm SNNumForm MeterNumForm" >&2; exit 2 ;;
+  MeterVerification) data=na1100dp.txt; start_mariadb ;;
+  *) echo "usage: $0 NAME [DATAFILE]; NAME: GE600 NA1000DII NA1000DIIAll NA1100DP RegisterWriteForm RegistersWriteForm SNNumForm MeterNumForm MeterVerification" >&2; exit 2 ;;
 esac
 dotnet build "$ROOT/002_SystemRelations/example/RelationsExample.csproj" -nologo -v q
 OUT="$ROOT/002_SystemRelations/example/bin/Debug/net48"

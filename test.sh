@@ -16,5 +16,6 @@ make_example_db "$ROUT"
 export METER_PORT=${METER_PORT:-/dev/ttyUSB21} EXAMPLE_PORT=${EXAMPLE_PORT:-/dev/ttyUSB25}
 export METER_LOG="$ROOT/bin/device/$(basename "$METER_PORT").log"
 start_device "$ROOT/stubs/device/meter4gas.txt" "$METER_PORT"
+start_mariadb
 cd "$OUT"
 with_display mono "$XUNIT" Houseware.Tests.dll "$ROUT/Relations.Tests.dll" -noshadow -parallel none "$@"

@@ -14,6 +14,7 @@ install_packages() {
   ls /usr/lib/*/firebird/3.0/plugins/libEngine12.so >/dev/null 2>&1 || need+=(firebird3.0-server-core)
   ldconfig -p | grep -q libgdiplus || need+=(libgdiplus)
   command -v socat >/dev/null || need+=(socat)
+  command -v mariadbd >/dev/null || need+=(mariadb-server)
   if [ ${#need[@]} -gt 0 ]; then
     apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"
   fi
@@ -42,8 +43,49 @@ make_db() {
 start_device() {
   "$ROOT/stubs/device/start-device.sh" stop "$2" >/dev/null
   "$ROOT/stubs/device/start-device.sh" "$1" "$2"
-  trap '"$ROOT/stubs/device/start-device.sh" stop "'"$2"'" >/dev/null' EXIT
+  at_exit '"$ROOT/stubs/device/start-device.sh" stop "'"$2"'" >/dev/null'
   export LD_PRELOAD="$ROOT/bin/device/libptyshim.so${LD_PRELOAD:+:$LD_PRELOAD}"
+}
+
+# at_exit COMMAND: runs COMMAND when the calling script exits, after those given before.
+at_exit() {
+  ON_EXIT="${ON_EXIT:+$ON_EXIT; }$1"
+  trap 'eval "$ON_EXIT"' EXIT
+}
+
+# start_mariadb: starts the MariaDB server of the MySqlDBOperator jobs on 127.0.0.1:3306 (the
+# ConnectionString of 002_SystemRelations/example/App.config), its data under bin/mariadb, made
+# on first use with the database and user "relations" (password "relations") and the schemas of
+# 002_SystemRelations/db; it is stopped when the calling script exits (stop_mariadb).
+start_mariadb() {
+  local dir="$ROOT/bin/mariadb"
+  stop_mariadb
+  mkdir -p "$dir"
+  if [ ! -d "$dir/data/mysql" ]; then
+    mariadb-install-db --no-defaults --user=root --datadir="$dir/data" --skip-test-db >"$dir/install.log" 2>&1
+  fi
+  mariadbd --no-defaults --user=root --datadir="$dir/data" --bind-address=127.0.0.1 --port=3306 \
+    --socket="$dir/mariadb.sock" --pid-file="$dir/mariadb.pid" --log-error="$dir/error.log" &
+  at_exit stop_mariadb
+  local i
+  for i in $(seq 60); do
+    mariadb-admin --no-defaults --socket="$dir/mariadb.sock" -u root ping >/dev/null 2>&1 && break
+    sleep 0.5
+  done
+  { echo "CREATE DATABASE IF NOT EXISTS relations DEFAULT CHARSET utf8mb4;"
+    echo "CREATE USER IF NOT EXISTS 'relations'@'127.0.0.1' IDENTIFIED BY 'relations';"
+    echo "GRANT ALL ON relations.* TO 'relations'@'127.0.0.1';"
+    echo "USE relations;"
+    cat "$ROOT"/002_SystemRelations/db/*.sql; } |
+    mariadb --no-defaults --socket="$dir/mariadb.sock" -u root
+}
+
+stop_mariadb() {
+  local pid="$ROOT/bin/mariadb/mariadb.pid"
+  if [ -f "$pid" ]; then
+    kill "$(cat "$pid")" 2>/dev/null || true
+    while [ -f "$pid" ] && kill -0 "$(cat "$pid")" 2>/dev/null; do sleep 0.2; done
+  fi
 }
 
 # Runs a command under Xvfb when no display is set.

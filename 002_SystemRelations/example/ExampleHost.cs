@@ -20,7 +20,7 @@ namespace RelationsExample
     public partial class ExampleHost : IDisposable
     {
         public static readonly string[] Names = { "GE600", "NA1000DII", "NA1000DIIAll", "NA1100DP",
-            "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm" };
+            "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm", "MeterVerification" };
 
         public readonly Modbus mb = new Modbus();
         public SerialPort Port = new SerialPort();
@@ -41,6 +41,7 @@ namespace RelationsExample
             Table = LoadTable(Path.Combine(Dir, "data", name + ".txt"));
             if (Control is MeterNumForm) ((MeterNumForm)Control).Customfields = Table;
             else Set(Control, "ConfiguratioDt", Table);
+            if (Control is MeterVerification) Verification((MeterVerification)Control);
             Set(Control, "ConfiguratioSlaveID", SlaveId.ToString());
             MiddleModule.eventSend += OnSend;
         }
@@ -90,6 +91,7 @@ namespace RelationsExample
             ushort[] v = Read(SlaveId, first, Address(Table.Rows[Table.Rows.Count - 1]) - first + 2);
             if (v == null) return false;
             if (Control is NA1100DP) ((NA1100DP)Control).ConfiguratioValues = v;
+            else if (Control is MeterVerification) ((MeterVerification)Control).ConfiguratioValues = v;
             else if (Control is SNNumForm)
             {
                 SNNumForm sn = (SNNumForm)Control;

@@ -780,7 +780,8 @@ namespace System.Relations
             int ii = 0;
 
 
-            int rowintcount = ExportGrid.Columns.GetColumnCount(DataGridViewElementStates.Visible); // 实际内容最大列
+            int rowintcount = 0; // 实际内容最大列 (Mono's GetColumnCount(Visible) always gives 0)
+            foreach (DataGridViewColumn c in ExportGrid.Columns) if (c.Visible) rowintcount++;
             int Colintcount = ExportGrid.Rows.GetRowCount(DataGridViewElementStates.Visible); // 实际内容最大行
             //如果没有数据则不导出
             if (Colintcount == 0 || rowintcount == 0)
@@ -917,11 +918,14 @@ namespace System.Relations
 
 
                 //通过前窗口句柄获取进程ID
-                GetWindowThreadProcessId(hwnd, out processID);
-                //根据进程ID获取进程
-                Process excelProcess = Process.GetProcessById(processID);
-                //杀死进程
-                excelProcess.Kill(); ;
+                if (hwnd != IntPtr.Zero)
+                {
+                    GetWindowThreadProcessId(hwnd, out processID);
+                    //根据进程ID获取进程
+                    Process excelProcess = Process.GetProcessById(processID);
+                    //杀死进程
+                    excelProcess.Kill(); ;
+                }
                 #endregion
             }
             // True only when SaveCopyAs finished without an exception.

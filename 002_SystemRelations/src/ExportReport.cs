@@ -383,10 +383,10 @@ namespace System.Relations
                                 // Rounding to four places before scaling keeps two decimals of
                                 // percent. 0.025 becomes 0.0250, then 2.5000.
                                 num = Math.Round(num, 4) * 100;
-                                // Trailing zeros are trimmed from the decimal text, so 2.5000
-                                // becomes "2.5" and the cell shows "2.5%". A zero result trims to
-                                // an empty string and is shown as "0" with no percent sign.
-                                string s6 = num.ToString().TrimEnd(new char[] { '0' });
+                                // At most two decimals are shown, so 2.5000 becomes "2.5" and the
+                                // cell shows "2.5%", 10.00 shows "10%". A zero result is shown as
+                                // "0" with no percent sign.
+                                string s6 = num == 0 ? "" : num.ToString("0.##");
                                 if (s6 == "") { s6 = "0"; }
                                 else
                                 {
@@ -544,10 +544,10 @@ namespace System.Relations
                             // places and scaled by 100. Continuing the example: sqrt(4) = 2, 2 /
                             // 100 = 0.02, and the result is "2%".
                             string s1_6 = (Math.Round((Math.Sqrt(num1) /
-                                Convert.ToDouble(dtSet21.Compute("avg(" + ValveNameArr[i] + "_METERVALUE)", ""))), 4) * 100).ToString();
-                            // Trailing zeros are trimmed as in the accuracy table. An empty result
-                            // becomes "0" with no percent sign.
-                            string s5 = s1_6.TrimEnd(new char[] { '0' });
+                                Convert.ToDouble(dtSet21.Compute("avg(" + ValveNameArr[i] + "_METERVALUE)", ""))), 4) * 100).ToString("0.##");
+                            // Shown as in the accuracy table. A zero result is "0" with no
+                            // percent sign.
+                            string s5 = s1_6 == "0" ? "" : s1_6;
                             if (s5 == "") { s5 = "0"; }
                             else
                             {
@@ -617,7 +617,7 @@ namespace System.Relations
                                 decimal num = (Convert.ToDecimal(dtSet31.Rows[0][ValveNameArr[j] + "_METERVALUE"].ToString()) - Convert.ToDecimal(dtSet31.Rows[0]["GASVALUE"].ToString())) /
                                             Convert.ToDecimal(dtSet31.Rows[0]["GASVALUE"].ToString());
                                 num = Math.Round(num, 4) * 100;
-                                string s5 = num.ToString().TrimEnd(new char[] { '0' });
+                                string s5 = num == 0 ? "" : num.ToString("0.##");
                                 if (s5 == "") { s5 = "0"; }
                                 else
                                 {
@@ -997,7 +997,7 @@ namespace System.Relations
                             {
                                 decimal num = (Convert.ToDecimal(dtSet12.Rows[n][ValveNameArr[i] + "_METERVALUE"].ToString()) - Convert.ToDecimal(dtSet12.Rows[n]["GASVALUE"].ToString())) / Convert.ToDecimal(dtSet12.Rows[n]["GASVALUE"].ToString());
                                 num = Math.Round(num, 4) * 100;
-                                string s6 = num.ToString().TrimEnd(new char[] { '0' });
+                                string s6 = num == 0 ? "" : num.ToString("0.##");
                                 if (s6 == "") { s6 = "0"; }
                                 else
                                 {
@@ -1128,8 +1128,8 @@ namespace System.Relations
                             // Sample variance is divided by n − 1, as in the report without XML.
                             num1 = num1 / (dtSet21.Rows.Count - 1);
                             string s1_6 = (Math.Round((Math.Sqrt(num1) /
-                                Convert.ToDouble(dtSet21.Compute("avg(" + ValveNameArr[i] + "_METERVALUE)", ""))), 4) * 100).ToString();
-                            string s5 = s1_6.TrimEnd(new char[] { '0' });
+                                Convert.ToDouble(dtSet21.Compute("avg(" + ValveNameArr[i] + "_METERVALUE)", ""))), 4) * 100).ToString("0.##");
+                            string s5 = s1_6 == "0" ? "" : s1_6;
                             if (s5 == "") { s5 = "0"; }
                             else
                             {
@@ -1189,7 +1189,7 @@ namespace System.Relations
                                 decimal num = (Convert.ToDecimal(dtSet31.Rows[0][ValveNameArr[j] + "_METERVALUE"].ToString()) - Convert.ToDecimal(dtSet31.Rows[0]["GASVALUE"].ToString())) /
                                             Convert.ToDecimal(dtSet31.Rows[0]["GASVALUE"].ToString());
                                 num = Math.Round(num, 4) * 100;
-                                string s5 = num.ToString().TrimEnd(new char[] { '0' });
+                                string s5 = num == 0 ? "" : num.ToString("0.##");
                                 if (s5 == "") { s5 = "0"; }
                                 else
                                 {
@@ -1283,7 +1283,7 @@ namespace System.Relations
                 oExcel.Quit();
 
                 //释放Excel调用的COM资源
-                Marshal.ReleaseComObject(oExcel);
+                if (Marshal.IsComObject(oExcel)) Marshal.ReleaseComObject(oExcel);
             }
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for Microsoft.Office.Interop.Excel, written for this project (System.Relations
 // Common.OutputFileToExcel and ExportReport.ExportExcel_5800): only the members they use. A
-// workbook keeps the values put into its sheets' cells; SaveCopyAs and SaveAs write them to the
-// file as tab-separated text, one line per row.
+// workbook keeps its sheets and the values put into their cells; SaveCopyAs and SaveAs write them
+// to the file as text: for each sheet a line "[name]", then its rows up to the last one holding a
+// value, one line a row, cells separated by tabs. It is no COM object and has no window or process.
 // Cell formatting (number format, bold, alignment, borders, column widths) is kept on the Range
 // object it was set on and not written.
 using System;
@@ -29,11 +30,12 @@ namespace Microsoft.Office.Interop.Excel
 
     public class Workbooks
     {
-        /// <summary>A new workbook with one empty sheet, "Sheet1".</summary>
+        /// <summary>A new workbook: Template omitted (Missing) gives the three empty sheets of a new
+        /// workbook (Sheet1-Sheet3), any other Template one sheet.</summary>
         public Workbook Add(object Template)
         {
             Workbook book = new Workbook();
-            book.Worksheets.Add(null, null, 1, null);
+            book.Worksheets.Add(null, null, Template == Type.Missing ? 3 : 1, null);
             return book;
         }
     }
@@ -59,12 +61,13 @@ namespace Microsoft.Office.Interop.Excel
 
         public void Close(object Option1, object Option2, object Option3) { }
 
-        /// <summary>Writes every sheet holding values, row 1 to its last used row, cells joined by tabs.</summary>
+        /// <summary>Writes every sheet: its name in brackets, then row 1 to its last used row, cells joined by tabs.</summary>
         public void SaveCopyAs(object Filename)
         {
             StringBuilder text = new StringBuilder();
             foreach (Worksheet sheet in Worksheets.List)
             {
+                text.AppendLine("[" + sheet.Name + "]");
                 int rows = 0, cols = 0;
                 foreach (KeyValuePair<long, object> cell in sheet.Values)
                 {

@@ -153,10 +153,11 @@ namespace System.Relations.DataAccess
                 cmd.CommandType = cmdType;
                 cmd.CommandText = SQL;
 
-                // Every pending AddParameter entry is appended to the command's parameter
-                // collection on each call. The Hashtable stays filled until ClearParameter or
-                // Close resets it, so parameters added once travel with each following call until
-                // then.
+                // The command's parameters are replaced by every pending AddParameter entry on
+                // each call (a cached command inside a transaction keeps none of the last call's).
+                // The Hashtable stays filled until ClearParameter or Close resets it, so parameters
+                // added once travel with each following call until then.
+                cmd.Parameters.Clear();
                 if (listParameters != null)
                 {
                     foreach (DictionaryEntry de in listParameters)

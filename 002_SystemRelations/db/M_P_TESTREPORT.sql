@@ -1,0 +1,14 @@
+-- MariaDB/MySQL schema of the verification steps MeterVerification stores and replays through
+-- IDBOperator (MySqlDBOperator): one row a step, in the order they were saved. Its INSERT gives
+-- every row TESTREPORTID '001', so that column is no key.
+CREATE TABLE IF NOT EXISTS M_P_TESTREPORT (
+  TESTREPORTID VARCHAR(20),
+  TESTREPORTDATE DATETIME,
+  TESTFORMATID VARCHAR(20),
+  TESTFORMATIDNO VARCHAR(20),
+  PRODUCTMETERNO VARCHAR(50),
+  TESTREPORTVALUEREFER VARCHAR(50),
+  TESTREPORTVALUE VARCHAR(50),
+  TESTREPORTVALUECOMPUTE VARCHAR(50),
+  TESTREPORTRE VARCHAR(200)
+) DEFAULT CHARSET = utf8mb4;
