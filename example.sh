@@ -8,10 +8,12 @@ set -e
 . "$(dirname "$0")/scripts/common.sh"
 case "$1" in
   GE600) data=ge600.txt ;;
-  NA1000DII|NA1000DIIAll) data=na1000dii.txt ;;
+  NA1000DII) data=na1000dii.txt ;;
+  NA1000DIIAll) data=na1000diiall.txt ;;
   NA1100DP|RegisterWriteForm|RegistersWriteForm|SNNumForm|MeterNumForm) data=na1100dp.txt ;;
+  GasDataInput) data=gasmixer.txt ;; RelationsGasDataInput) data=gasrelations.txt ;;
   MeterVerification) data=na1100dp.txt; start_mariadb ;;
-  *) echo "usage: $0 NAME [DATAFILE]; NAME: GE600 NA1000DII NA1000DIIAll NA1100DP RegisterWriteForm RegistersWriteForm SNNumForm MeterNumForm MeterVerification" >&2; exit 2 ;;
+  *) echo "usage: $0 NAME [DATAFILE]; NAME: GE600 NA1000DII NA1000DIIAll NA1100DP RegisterWriteForm RegistersWriteForm SNNumForm MeterNumForm GasDataInput RelationsGasDataInput MeterVerification" >&2; exit 2 ;;
 esac
 dotnet build "$ROOT/002_SystemRelations/example/RelationsExample.csproj" -nologo -v q
 OUT="$ROOT/002_SystemRelations/example/bin/Debug/net48"

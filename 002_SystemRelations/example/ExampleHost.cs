@@ -20,11 +20,12 @@ namespace RelationsExample
     public partial class ExampleHost : IDisposable
     {
         public static readonly string[] Names = { "GE600", "NA1000DII", "NA1000DIIAll", "NA1100DP",
-            "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm", "MeterVerification" };
+            "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm", "GasDataInput", "RelationsGasDataInput",
+            "MeterVerification" };
 
         public readonly Modbus mb = new Modbus();
         public SerialPort Port = new SerialPort();
-        public readonly Control Control;
+        public Control Control;
         public readonly DataTable Table;
         public byte SlaveId = 1;
         /// <summary>GE600: the addresses its last "FOR" message named (one for the detail view).</summary>
@@ -37,8 +38,8 @@ namespace RelationsExample
 
         public ExampleHost(string name)
         {
-            Control = (Control)Activator.CreateInstance(typeof(MiddleModule).Assembly.GetType("System.Relations.UC." + name, true));
-            Table = LoadTable(Path.Combine(Dir, "data", name + ".txt"));
+            Control = GasDialog(name) ?? (Control)Activator.CreateInstance(typeof(MiddleModule).Assembly.GetType("System.Relations.UC." + name, true));
+            Table = lbxsampleA != null ? new DataTable() : LoadTable(Path.Combine(Dir, "data", name + ".txt"));
             if (Control is MeterNumForm) ((MeterNumForm)Control).Customfields = Table;
             else Set(Control, "ConfiguratioDt", Table);
             if (Control is MeterVerification) Verification((MeterVerification)Control);
@@ -66,16 +67,17 @@ namespace RelationsExample
         {
             SerialSetDatabase.DatabaseName = Path.Combine(Dir, "RELATIONSDB.fdb");
             string error = "";
-            SerialSetDatabase.FirebirdComSet("DATACOM", portName, "500", "1000");
+            SerialSetDatabase.FirebirdComSet("DATACOM", portName, "1000", "1000");
             if (!SerialSetDatabase.SerialPortOAC(ref Port, "DATACOM", ref error)) return error;
             mb.SetSerialPort(Port);
+            GasDistribution.SetSerialPort(Port); RelationsGasDistribution.SetSerialPort(Port);
             return null;
         }
 
         /// <summary>The control in a window, or the dialog itself.</summary>
         public Form Window()
         {
-            Form form = Control as Form;
+            Form form = GasWindow() ?? Control as Form;
             if (form != null) return form;
             form = new Form { Text = "System.Relations " + Control.GetType().Name, ClientSize = Control.Size };
             Control.Dock = DockStyle.Fill;
@@ -87,6 +89,8 @@ namespace RelationsExample
         public bool Poll()
         {
             if (Table.Rows.Count == 0 || !Table.Columns.Contains("PRODUCTPROTOCOLREAD")) return true;
+            if (Control is NA1000DII || Control is NA1000DIIAll) return PollNA1000();
+            if (Control is GE600) return PollGE600();
             int first = Address(Table.Rows[0]);
             ushort[] v = Read(SlaveId, first, Address(Table.Rows[Table.Rows.Count - 1]) - first + 2);
             if (v == null) return false;
@@ -118,6 +122,8 @@ namespace RelationsExample
         private void OnSend(object sender, object msg)
         {
             object[] m = msg as object[];
+            if (OnSendNA1000(sender, m)) return;
+            if (OnGas(sender, msg)) return;
             if (sender is NA1100DP && msg is string)
             {
                 SlaveId = Convert.ToByte(msg);
@@ -125,6 +131,7 @@ namespace RelationsExample
             }
             else if (sender is MeterNumForm) MeterValues = msg as string[];
             if (m == null || m.Length < 4 || !true.Equals(m[m.Length == 4 ? 3 : 4])) return;
+            if (sender is GE600 && OnGE600(m)) return;
             object target = (m.Length > 4 ? m[3] : null) ?? sender;
             ushort hi = Convert.ToUInt16(m[0]), lo = Convert.ToUInt16(m[1]);
             ushort[] regs = Registers(m[2], sender is RegistersWriteForm);
