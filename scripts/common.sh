@@ -53,10 +53,10 @@ at_exit() {
   trap 'eval "$ON_EXIT"' EXIT
 }
 
-# start_mariadb: starts the MariaDB server of the MySqlDBOperator jobs on 127.0.0.1:3306 (the
+# start_mariadb: starts the MariaDB server of the MySqlDBOperator jobs on 127.0.0.1:3316 (the
 # ConnectionString of 002_SystemRelations/example/App.config), its data under bin/mariadb, made
-# on first use with the database and user "relations" (password "relations") and the schemas of
-# 002_SystemRelations/db; it is stopped when the calling script exits (stop_mariadb).
+# on first use with the database and user "relations" (password "relations") and the schema
+# 002_SystemRelations/db/M_P_TESTREPORT.sql; it is stopped when the calling script exits (stop_mariadb).
 start_mariadb() {
   local dir="$ROOT/bin/mariadb"
   stop_mariadb
@@ -64,8 +64,8 @@ start_mariadb() {
   if [ ! -d "$dir/data/mysql" ]; then
     mariadb-install-db --no-defaults --user=root --datadir="$dir/data" --skip-test-db >"$dir/install.log" 2>&1
   fi
-  mariadbd --no-defaults --user=root --datadir="$dir/data" --bind-address=127.0.0.1 --port=3306 \
-    --socket="$dir/mariadb.sock" --pid-file="$dir/mariadb.pid" --log-error="$dir/error.log" &
+  mariadbd --no-defaults --user=root --datadir="$dir/data" --bind-address=127.0.0.1 --port=3316 \
+    --socket="$dir/mariadb.sock" --pid-file="$dir/mariadb.pid" --log-error="$dir/error.log" 2>>"$dir/error.log" &
   at_exit stop_mariadb
   local i
   for i in $(seq 60); do
@@ -76,7 +76,7 @@ start_mariadb() {
     echo "CREATE USER IF NOT EXISTS 'relations'@'127.0.0.1' IDENTIFIED BY 'relations';"
     echo "GRANT ALL ON relations.* TO 'relations'@'127.0.0.1';"
     echo "USE relations;"
-    cat "$ROOT"/002_SystemRelations/db/*.sql; } |
+    cat "$ROOT/002_SystemRelations/db/M_P_TESTREPORT.sql"; } |
     mariadb --no-defaults --socket="$dir/mariadb.sock" -u root
 }
 

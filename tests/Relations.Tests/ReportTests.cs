@@ -34,7 +34,7 @@ namespace Relations.Tests
 
         public void Dispose()
         {
-            if (Environment.GetEnvironmentVariable("KEEP") == null) Directory.Delete(dir, true);
+            Directory.Delete(dir, true);
         }
 
         /// <summary>Only answers message boxes and leaves the Firebird client nothing to clean up at exit.</summary>
