@@ -94,8 +94,13 @@ namespace Relations.Tests
             }
         }
 
+        private static string[] Report()
+        {
+            return File.ReadAllLines(Path.Combine(Environment.GetEnvironmentVariable("XDG_DESKTOP_DIR"), "REPORT", "Report_" + DateTime.Today.ToString("yyyyMMdd") + "_" + Meter + ".docx"));
+        }
+
         [Fact]
-        public void MeterVerification_writes_the_Word_report_of_its_steps_at_the_end()
+        public void MeterVerification_writes_the_Word_report_of_its_steps_at_the_end_and_reports_a_missing_step()
         {
             using (var s = Verification())
             {
@@ -106,16 +111,24 @@ namespace Relations.Tests
                 s.Click("btXNext_Click");
                 WindowSession.Pump(() => s.Messages.Count > 0, 2000);
                 Assert.Contains("文档生成成功", string.Join("\n", s.Messages));
-                string[] lines = File.ReadAllLines(Path.Combine(dir, "REPORT", "Report_" + DateTime.Today.ToString("yyyyMMdd") + "_" + Meter + ".docx"));
+                string[] lines = Report();
                 Assert.Contains("仪表通讯地址\t2", lines);
                 Assert.Equal(new[] { "-40\t-40.5\t-0.5", "-41\t-40.5\t0.5", "-40.2\t-40.5\t-0.3" }, lines.SkipWhile(l => !l.StartsWith("参照露点")).Skip(1).Take(3));
                 Assert.Equal(new[] { "0.6\t0.6\t0.0", "0.59\t0.6\t0.01", "0.61\t0.6\t-0.01", "0.605\t0.6\t-0.005", "0.6\t0.6\t0.0" },
                     lines.SkipWhile(l => !l.StartsWith("参照压力")).Skip(1).Take(5));
+
+                Idb(s).ExeCmd("DELETE FROM M_P_TESTREPORT WHERE PRODUCTMETERNO='" + Meter + "' AND TESTFORMATIDNO='0213'");
+                s.Messages.Clear();
+                s.Click("btXNext_Click");
+                WindowSession.Pump(() => s.Messages.Count > 0, 2000);
+                Assert.Contains("文件导出异常！", string.Join("\n", s.Messages));
+                Assert.Contains("0.59\t0.6\t0.01", Report());
+                Assert.DoesNotContain("0.61\t0.6\t-0.01", Report());
             }
         }
 
         [Fact]
-        public void MeterVerification_asks_for_the_meter_number_and_reports_a_missing_step()
+        public void MeterVerification_asks_for_the_meter_number_first()
         {
             using (var s = Verification())
             {
@@ -124,20 +137,6 @@ namespace Relations.Tests
                 WindowSession.Pump(() => s.Messages.Count > 0, 2000);
                 Assert.Contains("请先输入仪表编号！", string.Join("\n", s.Messages));
                 Assert.False(s.Field<Control>("btXNext").Enabled);
-
-                s.Host.Control.Controls.Find("tBXMeterNumValue", true)[0].Text = Meter;
-                Idb(s).ExeCmd("DELETE FROM M_P_TESTREPORT WHERE PRODUCTMETERNO='" + Meter + "'");
-                s.Click("btXSend_Click");
-                for (int i = 0; i < Steps.Length; i++) Step(s, i);
-                Idb(s).ExeCmd("DELETE FROM M_P_TESTREPORT WHERE PRODUCTMETERNO='" + Meter + "' AND TESTFORMATIDNO='0213'");
-                s.Messages.Clear();
-                s.Click("btXNext_Click");
-                s.Click("btXNext_Click");
-                WindowSession.Pump(() => s.Messages.Count > 0, 2000);
-                Assert.Contains("文件导出异常！", string.Join("\n", s.Messages));
-                string[] lines = File.ReadAllLines(Path.Combine(dir, "REPORT", "Report_" + DateTime.Today.ToString("yyyyMMdd") + "_" + Meter + ".docx"));
-                Assert.Contains("0.59\t0.6\t0.01", lines);
-                Assert.DoesNotContain("0.61\t0.6\t-0.01", lines);
             }
         }
 
