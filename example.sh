@@ -14,14 +14,14 @@ case "$1" in
   NA1100DP|RegisterWriteForm|RegistersWriteForm|SNNumForm|MeterNumForm) data=na1100dp.txt ;;
   GasDataInput) data=gasmixer.txt ;; RelationsGasDataInput) data=gasrelations.txt ;;
   DensityCali|DensityPress|DensityTransmitter) data=$(echo "$1" | tr A-Z a-z).txt meter=/dev/ttyUSB26 ;;
-  *) echo "usage: $0 NAME [DATAFILE]; NAME: GE600 NA1000DII NA1000DIIAll NA1100DP RegisterWriteForm RegistersWriteForm SNNumForm MeterNumForm DensityCali DensityPress DensityTransmitter GasDataInput RelationsGasDataInput" >&2; exit 2 ;;
+  MeterVerification) data=na1100dp.txt; start_mariadb ;;
+  *) echo "usage: $0 NAME [DATAFILE]; NAME: GE600 NA1000DII NA1000DIIAll NA1100DP RegisterWriteForm RegistersWriteForm SNNumForm MeterNumForm DensityCali DensityPress DensityTransmitter GasDataInput RelationsGasDataInput MeterVerification" >&2; exit 2 ;;
 esac
 dotnet build "$ROOT/002_SystemRelations/example/RelationsExample.csproj" -nologo -v q
 OUT="$ROOT/002_SystemRelations/example/bin/Debug/net48"
 setup_native
 make_example_db "$OUT"
-if [ -n "$meter" ]; then start_device "$ROOT/stubs/device/densitymeter.txt" $meter; trap - EXIT; fi
+[ -z "$meter" ] || start_device "$ROOT/stubs/device/densitymeter.txt" $meter
 start_device "${2:-$ROOT/stubs/device/$data}" /dev/ttyUSB24
-[ -z "$meter" ] || trap '"$ROOT/stubs/device/start-device.sh" stop /dev/ttyUSB24 >/dev/null; "$ROOT/stubs/device/start-device.sh" stop $meter >/dev/null' EXIT
 cd "$OUT"
 with_display mono RelationsExample.exe "$1" /dev/ttyUSB24 $meter || true

@@ -21,7 +21,7 @@ namespace RelationsExample
     {
         public static readonly string[] Names = { "GE600", "NA1000DII", "NA1000DIIAll", "NA1100DP",
             "RegisterWriteForm", "RegistersWriteForm", "SNNumForm", "MeterNumForm", "GasDataInput", "RelationsGasDataInput",
-            "DensityCali", "DensityPress", "DensityTransmitter" };
+            "DensityCali", "DensityPress", "DensityTransmitter", "MeterVerification" };
 
         public readonly Modbus mb = new Modbus();
         public SerialPort Port = new SerialPort();
@@ -42,6 +42,7 @@ namespace RelationsExample
             Table = lbxsampleA != null || IsDensity ? new DataTable() : LoadTable(Path.Combine(Dir, "data", name + ".txt"));
             if (Control is MeterNumForm) ((MeterNumForm)Control).Customfields = Table;
             else Set(Control, "ConfiguratioDt", Table);
+            if (Control is MeterVerification) Verification((MeterVerification)Control);
             Set(Control, "ConfiguratioSlaveID", SlaveId.ToString());
             MiddleModule.eventSend += OnSend;
         }
@@ -94,6 +95,7 @@ namespace RelationsExample
             ushort[] v = Read(SlaveId, first, Address(Table.Rows[Table.Rows.Count - 1]) - first + 2);
             if (v == null) return false;
             if (Control is NA1100DP) ((NA1100DP)Control).ConfiguratioValues = v;
+            else if (Control is MeterVerification) ((MeterVerification)Control).ConfiguratioValues = v;
             else if (Control is SNNumForm)
             {
                 SNNumForm sn = (SNNumForm)Control;
