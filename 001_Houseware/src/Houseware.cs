@@ -345,6 +345,8 @@ namespace Houseware
             connstring.Password = "masterkey";
             connstring.ServerType = FbServerType.Embedded;
             connstring.Database = "RELATIONSDB.fdb";
+            // No pool: under Mono the client's pool clean-up at process exit waits forever, so the program never ended.
+            connstring.Pooling = false;
 
             fbConn = new FbConnection(connstring.ConnectionString);
             fbConn.Open();

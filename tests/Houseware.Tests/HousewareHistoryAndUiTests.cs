@@ -34,7 +34,7 @@ namespace Houseware.Tests
 
         static DataTable History()
         {
-            using (var conn = new FbConnection("Database=RELATIONSDB.fdb;User=SYSDBA;Password=masterkey;Charset=NONE;ServerType=1"))
+            using (var conn = new FbConnection("Database=RELATIONSDB.fdb;User=SYSDBA;Password=masterkey;Charset=NONE;ServerType=1;Pooling=false"))
             using (var da = new FbDataAdapter("SELECT SRQ, SSJ, DO2, DCO, DH2S, DCH4 FROM PGAS41HISTORY ORDER BY SRQ, SSJ", conn))
             {
                 var dt = new DataTable();

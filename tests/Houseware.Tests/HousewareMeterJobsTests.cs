@@ -87,7 +87,7 @@ namespace Houseware.Tests
                     port.SelectedItem = HousewareSession.Port;
                     Call(d, "bXOK_Click");
                 });
-                using (var conn = new FbConnection("Database=RELATIONSDB.fdb;User=SYSDBA;Password=masterkey;ServerType=1"))
+                using (var conn = new FbConnection("Database=RELATIONSDB.fdb;User=SYSDBA;Password=masterkey;ServerType=1;Pooling=false"))
                 using (var cmd = new FbCommand("SELECT SYSCONF_PORT, SYSCONF_BAUDRATE FROM SYSCONF WHERE SYSCONF_KEY='DATACOM'", conn))
                 {
                     conn.Open();
@@ -130,6 +130,8 @@ namespace Houseware.Tests
         {
             WithOpenPort((s, from) =>
             {
+                // the poll hands the channel divisors on once the window has shown its readings
+                Assert.True(HousewareSession.Pump(() => s.Field<int>("dev1") == 10, 5000));
                 s.Click("btCorrect_Click");
                 var grid = s.Field<DataGridView>("dGVXCorrect");
                 // O2 (1 decimal) high alarm 23 -> 230 at 0x4105; CO (no decimals) low alarm 30 -> 30 at 0x410C

@@ -32,7 +32,7 @@ namespace Houseware.Tests
         /// <summary>Stores the DATACOM serial settings as the settings dialog does.</summary>
         public static void SavePort(string port)
         {
-            using (var conn = new FbConnection("Database=RELATIONSDB.fdb;User=SYSDBA;Password=masterkey;Charset=NONE;ServerType=1"))
+            using (var conn = new FbConnection("Database=RELATIONSDB.fdb;User=SYSDBA;Password=masterkey;Charset=NONE;ServerType=1;Pooling=false"))
             {
                 conn.Open();
                 using (var cmd = conn.CreateCommand())

@@ -140,7 +140,7 @@ namespace Relations.Tests
         {
             string dir = Path.GetDirectoryName(typeof(DriverTests).Assembly.Location);
             string cwd = Environment.CurrentDirectory;
-            using (var fb = new FbConnection(new FbConnectionStringBuilder { Database = Path.Combine(dir, "NA1000FC.fdb"), UserID = "SYSDBA", Password = "masterkey", ServerType = FbServerType.Embedded }.ToString()))
+            using (var fb = new FbConnection(new FbConnectionStringBuilder { Database = Path.Combine(dir, "NA1000FC.fdb"), UserID = "SYSDBA", Password = "masterkey", ServerType = FbServerType.Embedded, Pooling = false }.ToString()))
             {
                 fb.Open();
                 foreach (string[] row in new[] {
@@ -180,7 +180,6 @@ namespace Relations.Tests
             finally
             {
                 Environment.CurrentDirectory = cwd;
-                TestSupport.WindowSession.ReleaseFirebirdPools();
             }
         }
 

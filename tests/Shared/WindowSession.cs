@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 
 namespace TestSupport
 {
@@ -58,18 +56,6 @@ namespace TestSupport
         public virtual void Dispose()
         {
             boxTimer.Dispose();
-            ReleaseFirebirdPools();
-        }
-
-        /// <summary>
-        /// The Firebird client disposes its connection pools at process exit (and AppDomain unload)
-        /// with Parallel.ForEach, which under Mono can wait forever once the thread pool has stopped:
-        /// the test run leaves it no pool clean-up to do (the connections end with the process).
-        /// </summary>
-        internal static void ReleaseFirebirdPools()
-        {
-            typeof(FbConnection).Assembly.GetType("FirebirdSql.Data.Common.ShutdownHelper")
-                .GetField("_pools", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new ConcurrentBag<Action>());
         }
     }
 }

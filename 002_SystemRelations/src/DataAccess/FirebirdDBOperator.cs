@@ -38,6 +38,8 @@ namespace System.Relations.DataAccess
             fbConnectionStringBuilder.Password = Password;
             fbConnectionStringBuilder.Charset = Charset;
             fbConnectionStringBuilder.ServerType = FbServerType.Embedded;
+            // No pool: under Mono the client's pool clean-up at process exit waits forever, so a program would never end.
+            fbConnectionStringBuilder.Pooling = false;
             return fbConnectionStringBuilder.ToString();
         }
 

@@ -38,6 +38,8 @@ namespace System.Relations.SerialSet
             // Embedded mode runs the engine inside this process against the file named above, so
             // no separate server has to be running.
             fbConnectionStringBuilder.ServerType = FbServerType.Embedded;
+            // No pool: under Mono the client's pool clean-up at process exit waits forever, so the program never ended.
+            fbConnectionStringBuilder.Pooling = false;
             string result = fbConnectionStringBuilder.ToString(); 
             return result;
 
