@@ -7,7 +7,7 @@
 # bad CRC, for another slave id or with another function code are ignored. Every request and reply
 # is logged in hex with a timestamp. With "mode fffe" in the data file it also takes the gas
 # mixer's framed commands (FF FE LEN, then LEN bytes, no checksum; see fffe below) on the same line;
-# "mode ascii" chooses the infrared sensors' ASCII framing instead (see Slave.run_ascii).
+# "mode ascii" chooses the infrared sensors' ASCII framing instead (see Slave.handle_ascii).
 # A "clock" line makes two registers read the time of day.
 #
 #   python3 slave.py PTY DATAFILE [--log FILE] [--gap SECONDS]
@@ -48,7 +48,7 @@ def hexs(data):
 
 
 def lrc(chars):
-    """Checksum of the infrared sensors' ASCII frames (see Slave.run_ascii)."""
+    """Checksum of the infrared sensors' ASCII frames (see Slave.handle_ascii)."""
     return b'%02X' % (-sum(chars) & 0xFF)
 
 
@@ -175,8 +175,6 @@ class Slave:
         return None
 
     def run(self):
-        if self.mode in ('ascii', 'ascii-echo'):
-            return self.run_ascii()
         buf, junk = bytearray(), False
         while True:
             ready, _, _ = select.select([self.fd], [], [], self.gap if buf else None)
@@ -195,7 +193,12 @@ class Slave:
                 self.log('end of line, stopping')
                 return
             buf += data
-            while buf and not junk:
+            while self.mode in ('ascii', 'ascii-echo') and b'\n' in buf:
+                n = buf.index(b'\n') + 1
+                frame = bytes(buf[:n])
+                del buf[:n]
+                self.handle_ascii(frame)
+            while buf and not junk and self.mode not in ('ascii', 'ascii-echo'):
                 if self.mode == 'fffe' and buf[:2] == b'\xff\xfe':
                     if len(buf) < 3 or len(buf) < 3 + buf[2]:
                         break
@@ -279,29 +282,6 @@ class Slave:
     # the written value (15 characters, the length InfraredSerial reads for its writes). In mode
     # ascii-echo every request is first echoed, as by the sensors InfraredSerial.CyroLiaSendFc3
     # serves. Frames with a bad checksum, for another slave id or another function are ignored.
-    def run_ascii(self):
-        buf = bytearray()
-        while True:
-            ready, _, _ = select.select([self.fd], [], [], self.gap if buf else None)
-            if not ready:
-                self.log('RX %r  (ignored: incomplete frame)' % bytes(buf))
-                buf.clear()
-                continue
-            try:
-                data = os.read(self.fd, 512)
-            except OSError as e:
-                self.log('read failed (%s), stopping' % e)
-                return
-            if not data:
-                self.log('end of line, stopping')
-                return
-            buf += data
-            while b'\n' in buf:
-                n = buf.index(b'\n') + 1
-                frame = bytes(buf[:n])
-                del buf[:n]
-                self.handle_ascii(frame)
-
     def handle_ascii(self, req):
         text = req.decode('ascii', 'replace').rstrip('\r\n')
         body = req[1:-4]
