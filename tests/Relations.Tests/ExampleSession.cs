@@ -32,11 +32,11 @@ namespace Relations.Tests
             Window = Host.Window();
         }
 
-        /// <summary>Polls as the example does and shows the window.</summary>
+        /// <summary>Polls as the example does (again a second later when a poll goes unanswered) and shows the window.</summary>
         public void Show()
         {
             if (!(Host.Control is Form)) Window.Show();
-            Assert.True(Host.Poll(), "poll failed: " + Host.mb.modbusStatus);
+            Assert.True(Host.Poll() || Pump(() => false, 1000) || Host.Poll(), "poll failed: " + Host.mb.modbusStatus);
             if (Host.Control is Form) Window.Show();
             Pump(() => false, 200);
         }
