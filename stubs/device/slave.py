@@ -6,7 +6,7 @@
 # coil and echoes, 6 writes one register and echoes, 16 writes several registers. Frames with a
 # bad CRC, for another slave id or with another function code are ignored. Every request and reply
 # is logged in hex with a timestamp. With "mode fffe" in the data file it also takes the gas
-# mixer's framed commands (FF FE LEN, then LEN bytes, no checksum; see fffe below) on the same line;
+# mixer's framed commands (FF FE LEN, then LEN bytes, no checksum; see Slave.fffe) on the same line;
 # "mode ascii" chooses the infrared sensors' ASCII framing instead (see Slave.handle_ascii).
 # A "clock" line makes two registers read the time of day.
 #
@@ -78,9 +78,11 @@ def values(tokens, where):
 
 
 def load(path):
-    """Returns ({slave id or None for any: register dict}, list of select rules, mode). A select
-    rule is a dict: reg, first, count, fill, banks {value: {address: register value}}."""
-    slave, regs, selects, maps, mode = 1, {}, [], {}, 'rtu'
+    """Returns ({slave id or None for any: register dict}, list of select rules, mode, clocks). A
+    select rule is a dict: reg, first, count, fill, banks {value: {address: register value}}. A
+    clock is (REG, OFFSET): REG and REG+1 read the time of day in 10 ms units since local midnight
+    less OFFSET, high word first (a device's running clock)."""
+    slave, regs, selects, maps, mode, clocks = 1, {}, [], {}, 'rtu', []
     target, rule = regs, None
     with open(path, encoding='utf-8') as f:
         for n, line in enumerate(f, 1):
@@ -114,7 +116,9 @@ def load(path):
                     raise DataFileError(where + ': mode rtu|fffe|ascii|ascii-echo')
                 mode = toks[1].lower()
             elif key == 'clock':
-                continue  # read by load_clocks
+                if len(toks) not in (2, 3):
+                    raise DataFileError(where + ': clock REG [OFFSET]')
+                clocks.append((number(toks[1], where), int(toks[2]) if len(toks) == 3 else 0))
             else:
                 start = number(toks[0], where)
                 vals = values(toks[1:], where)
@@ -125,32 +129,20 @@ def load(path):
                     if target is not regs and not rule['first'] <= a < rule['first'] + rule['count']:
                         raise DataFileError('%s: 0x%04X is outside the bank range' % (where, a))
                     target[a] = v
-    return maps or {slave: regs}, selects, mode
+    return maps or {slave: regs}, selects, mode, clocks
 
 
-def load_clocks(path):
-    """The "clock REG [OFFSET]" lines: REG and REG+1 read the time of day in 10 ms units since
-    local midnight less OFFSET, high word first (a device's running clock)."""
-    clocks = []
-    with open(path, encoding='utf-8') as f:
-        for n, line in enumerate(f, 1):
-            toks = TOKEN.findall(line.split('#')[0])
-            if toks and toks[0].lower() == 'clock':
-                if len(toks) not in (2, 3):
-                    raise DataFileError('%s:%d: clock REG [OFFSET]' % (path, n))
-                clocks.append((number(toks[1], path), int(toks[2]) if len(toks) == 3 else 0))
-    return clocks
+FFFE_SETTINGS = {1: 'sample', 2: 'gas', 3: 'flow', 4: 'sample gas', 5: 'sample unit'}
+FFFE_OPTIONS = {0: 'read', 1: 'start', 2: 'stop', 3: 'preheat'}
 
 
 class Slave:
     def __init__(self, fd, datafile, log, gap):
         self.fd, self.gap = fd, gap
         self.log_file = log
-        self.maps, self.selects, self.mode = load(datafile)
+        self.maps, self.selects, self.mode, self.clocks = load(datafile)
         self.regs = next(iter(self.maps.values()))
-        self.clocks = load_clocks(datafile)
         self.coils = {}
-        self.mixer = {}
         self.log('loaded %s: %d registers, slave id %s, %d bank selector(s)' % (
             datafile, sum(map(len, self.maps.values())), ' '.join('any' if k is None else str(k) for k in self.maps),
             len(self.selects)))
@@ -215,12 +207,17 @@ class Slave:
                 del buf[:n]
                 self.handle(frame)
 
+    def answers(self, sid):
+        """Whether slave id sid has a register map here (or "slave any"); it becomes self.regs."""
+        regs = self.maps.get(sid, self.maps.get(None))
+        self.regs = regs if regs is not None else self.regs
+        return regs is not None
+
     def handle(self, req):
         sid, fc = req[0], req[1]
-        if sid != 0 and sid not in self.maps and None not in self.maps:
+        if not self.answers(sid) and sid != 0:
             self.log('RX %s  (ignored: slave id %d)' % (hexs(req), sid))
             return
-        self.regs = self.maps.get(sid, self.maps.get(None, self.regs))
         self.log('RX %s' % hexs(req))
         a, v = (req[2] << 8) | req[3], (req[4] << 8) | req[5]
         if fc in (3, 4):
@@ -274,6 +271,20 @@ class Slave:
                     rule['reg'], value, 'bank %d' % value if value in rule['banks'] else 'no bank (fill)',
                     rule['first'], rule['first'] + rule['count'] - 1))
 
+    def fffe(self, frame):
+        """A gas mixer command: FF FE 09 04 SETTING CHANNEL + six ASCII characters sets a channel
+        setting; FF FE 02 PAGE OPTION starts or stops distribution (PAGE 1 or 2); FF FE 03 03 CMD
+        CHANNEL and FF FE 02 05 01 (live data query) are only logged: their replies are not known."""
+        self.log('RX %s' % hexs(frame))
+        body = frame[3:]
+        if frame[2] == 9 and body[0] == 4 and body[1] in FFFE_SETTINGS and 1 <= body[2] <= 4:
+            channel, text = 'ABCD'[body[2] - 1], body[3:].decode('ascii', 'replace')
+            self.log('   channel %s %s = %s' % (channel, FFFE_SETTINGS[body[1]], text))
+        elif frame[2] == 2 and body[0] in (1, 2) and body[1] in FFFE_OPTIONS:
+            self.log('   page command %d: %s' % (body[0], FFFE_OPTIONS[body[1]]))
+        else:
+            self.log('   (not answered)')
+
     # ASCII framing of the infrared gas sensors (InfraredSerial.cs): ':', then slave id, function,
     # start and count (FC3) or value (FC6) as 2+2+4+4 hex digits, a checksum and CR LF. The checksum
     # is computed as InfraredSerial computes it: the two's complement of the sum of the characters
@@ -292,10 +303,9 @@ class Slave:
             self.log('RX %s  (ignored: bad checksum, %s expected)' % (text, lrc(body).decode()))
             return
         sid, fc, a, v = int(body[0:2], 16), int(body[2:4], 16), int(body[4:8], 16), int(body[8:12], 16)
-        if sid not in self.maps and None not in self.maps or fc not in (3, 6):
+        if not self.answers(sid) or fc not in (3, 6):
             self.log('RX %s  (ignored: slave id %d, function %d)' % (text, sid, fc))
             return
-        self.regs = self.maps.get(sid, self.maps.get(None, self.regs))
         self.log('RX %s' % text)
         if self.mode == 'ascii-echo':
             os.write(self.fd, req)
@@ -309,29 +319,6 @@ class Slave:
         os.write(self.fd, reply)
         self.log('TX %s' % reply.decode().rstrip('\r\n'))
 
-
-FFFE_SETTINGS = {1: 'sample', 2: 'gas', 3: 'flow', 4: 'sample gas', 5: 'sample unit'}
-FFFE_OPTIONS = {0: 'read', 1: 'start', 2: 'stop', 3: 'preheat'}
-
-
-def fffe(self, frame):
-    """A gas mixer command: FF FE 09 04 SETTING CHANNEL + six ASCII characters stores a channel
-    setting; FF FE 02 PAGE OPTION starts or stops distribution (PAGE 1 or 2); FF FE 03 03 CMD
-    CHANNEL and FF FE 02 05 01 (live data query) are only logged: their replies are not known."""
-    self.log('RX %s' % hexs(frame))
-    body = frame[3:]
-    if frame[2] == 9 and body[0] == 4 and body[1] in FFFE_SETTINGS and 1 <= body[2] <= 4:
-        channel, text = 'ABCD'[body[2] - 1], body[3:].decode('ascii', 'replace')
-        self.mixer[channel, FFFE_SETTINGS[body[1]]] = text
-        self.log('   channel %s %s = %s' % (channel, FFFE_SETTINGS[body[1]], text))
-    elif frame[2] == 2 and body[0] in (1, 2) and body[1] in FFFE_OPTIONS:
-        self.mixer['status'] = FFFE_OPTIONS[body[1]]
-        self.log('   page command %d: %s' % (body[0], FFFE_OPTIONS[body[1]]))
-    else:
-        self.log('   (not answered)')
-
-
-Slave.fffe = fffe
 
 
 def main():
