@@ -29,10 +29,10 @@ setup_native() {
   export LD_LIBRARY_PATH="$ROOT/bin/native${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 }
 
-# make_db DIR: make_example_db DIR, and the "Resources\*.png" names that Houseware loads with
+# make_db DIR: Houseware's DIR/RELATIONSDB.fdb, and the "Resources\*.png" names that it loads with
 # Windows separators.
 make_db() {
-  make_example_db "$1"
+  make_fdb "$1/RELATIONSDB.fdb" "$ROOT/001_Houseware/db/RELATIONSDB.sql"
   for f in "Switch On" "Switch Off"; do
     cp "$1/Resources/$f.png" "$1/Resources\\$f.png"
   done
@@ -101,12 +101,9 @@ make_fdb() {
   fi
 }
 
-# make_example_db DIR: DIR/RELATIONSDB.fdb (Houseware, the library's example and its tests) and
+# make_example_db DIR: DIR/RELATIONSDB.fdb (the library's example and its tests) and
 # DIR/Lorronix.FDB (the density instruments' file, opened by that name).
 make_example_db() {
   make_fdb "$1/RELATIONSDB.fdb" "$ROOT/001_Houseware/db/RELATIONSDB.sql"
   make_fdb "$1/Lorronix.FDB" "$ROOT/002_SystemRelations/db/Lorronix.sql"
 }
-
-# make_na1000_db DIR: DIR/NA1000FC.fdb (CommunicationStack.NA1000).
-make_na1000_db() { make_fdb "$1/NA1000FC.fdb" "$ROOT/002_SystemRelations/db/NA1000FC.sql"; }

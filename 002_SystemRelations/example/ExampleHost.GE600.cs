@@ -18,8 +18,7 @@ namespace RelationsExample
         {
             GE600 ge = (GE600)Control;
             if (!ge.IsHandleCreated) return true; // its value setters Invoke on the control
-            int first = Address(Table.Rows[0]);
-            int count = Address(Table.Rows[Table.Rows.Count - 1]) - first + 2;
+            int first = Address(Table.Rows[0]), count = TableCount();
             ushort[] addresses = Addresses ?? new[] { (ushort)SlaveId };
             bool ok = true;
             for (int i = 0; i < addresses.Length; i++)

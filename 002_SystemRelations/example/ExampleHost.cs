@@ -5,6 +5,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Relations;
 using System.Relations.Communicationprotocol;
+using System.Relations.DataAccess;
 using System.Relations.SerialSet;
 using System.Relations.UC;
 using System.Windows.Forms;
@@ -42,7 +43,8 @@ namespace RelationsExample
             Table = lbxsampleA != null || IsDensity ? new DataTable() : LoadTable(Path.Combine(Dir, "data", name + ".txt"));
             if (Control is MeterNumForm) ((MeterNumForm)Control).Customfields = Table;
             else Set(Control, "ConfiguratioDt", Table);
-            if (Control is MeterVerification) Verification((MeterVerification)Control);
+            // MeterVerification's data access: MySqlDBOperator on MariaDB, from the example's App.config
+            if (Control is MeterVerification) ((MeterVerification)Control).idb = DBOperator.GetInstance();
             Set(Control, "ConfiguratioSlaveID", SlaveId.ToString());
             MiddleModule.eventSend += OnSend;
         }
@@ -92,7 +94,7 @@ namespace RelationsExample
             if (Control is NA1000DII || Control is NA1000DIIAll) return PollNA1000();
             if (Control is GE600) return PollGE600();
             int first = Address(Table.Rows[0]);
-            ushort[] v = Read(SlaveId, first, Address(Table.Rows[Table.Rows.Count - 1]) - first + 2);
+            ushort[] v = Read(SlaveId, first, TableCount());
             if (v == null) return false;
             if (Control is NA1100DP) ((NA1100DP)Control).ConfiguratioValues = v;
             else if (Control is MeterVerification) ((MeterVerification)Control).ConfiguratioValues = v;
@@ -162,6 +164,12 @@ namespace RelationsExample
             ushort[] v = null;
             try { return mb.SendFc3(slave, (ushort)start, (ushort)count, ref v) ? v : null; }
             catch (InvalidOperationException) { return null; }
+        }
+
+        /// <summary>Registers from the table's first address through its last row's (two for a float).</summary>
+        private int TableCount()
+        {
+            return Address(Table.Rows[Table.Rows.Count - 1]) - Address(Table.Rows[0]) + 2;
         }
 
         public static int Address(DataRow r)
