@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Reflection;
 using System.Relations.UC;
@@ -9,18 +10,27 @@ namespace Relations.Tests
     /// <summary>NA1100DP and the write dialogs through the example's host, on the NA1100DP stand-in.</summary>
     public class DialogTests
     {
-        // They pass (the device log shows the write), but afterwards Mono never finishes unloading the test
-        // domain, so the runner does not exit; not found yet.
-        private const string Hang = "the write dialogs leave the test domain hanging at unload under Mono";
-
         internal static void Type(UCRegister row, string text)
         {
             ((TextBox)typeof(UCRegister).GetField("tBXValue", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(row)).Text = text;
         }
 
+        /// <summary>Types a value into a write dialog (RegisterWriteForm, RegistersWriteForm) and clicks 写入.</summary>
+        internal static void Write(Form dialog, string value)
+        {
+            Type((UCRegister)dialog.GetType().GetField("ucRegisterWrite", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog), value);
+            dialog.GetType().GetMethod("btXWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
+        }
+
+        /// <summary>The result line of a write dialog.</summary>
+        internal static string Response(Form dialog)
+        {
+            return ((Control)dialog.GetType().GetField("lbXResponse", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text;
+        }
+
         private static string Response(ExampleSession s)
         {
-            return s.Field<Control>("lbXResponse").Text;
+            return Response((Form)s.Host.Control);
         }
 
         [Fact]

@@ -35,9 +35,8 @@ namespace Relations.Tests
                 RegistersWriteForm f = Application.OpenForms.Cast<Form>().OfType<RegistersWriteForm>().FirstOrDefault(x => x.Visible);
                 if (f == null) return;
                 timer.Stop();
-                DialogTests.Type((UCRegister)typeof(RegistersWriteForm).GetField("ucRegisterWrite", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f), value);
-                typeof(RegistersWriteForm).GetMethod("btXWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
-                response = ((Control)typeof(RegistersWriteForm).GetField("lbXResponse", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text;
+                DialogTests.Write(f, value);
+                response = DialogTests.Response(f);
                 if (f.Visible) f.Close();
             };
             timer.Start();

@@ -35,17 +35,6 @@ namespace Relations.Tests
             ExampleSession.Pump(() => false, 100);
         }
 
-        private static void Write(RegisterWriteForm form, string value)
-        {
-            DialogTests.Type((UCRegister)typeof(RegisterWriteForm).GetField("ucRegisterWrite", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form), value);
-            typeof(RegisterWriteForm).GetMethod("btXWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
-        private static string Response(RegisterWriteForm form)
-        {
-            return ((Control)typeof(RegisterWriteForm).GetField("lbXResponse", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text;
-        }
-
         [Fact]
         public void NA1000DII_channels_commands_backup_tab_and_edit_dialog()
         {
@@ -68,7 +57,7 @@ namespace Relations.Tests
                 Assert.True(s.Host.Poll());
                 Assert.Equal("校准完成", Text(s, "btXCheck"));
 
-                DoubleClick(s, "tBXValue009_MouseDoubleClick", "tBXValue009", f => Write(f, "5"));
+                DoubleClick(s, "tBXValue009_MouseDoubleClick", "tBXValue009", f => DialogTests.Write(f, "5"));
                 Assert.Contains("RX 01 06 00 08 13 88", ExampleSession.DeviceLog());
 
                 s.Field<DevComponents.DotNetBar.SuperTabControl>("sTCTooling").SelectedTabIndex = 2;
@@ -100,7 +89,7 @@ namespace Relations.Tests
                 s.Click("btXRecoveryAll_Click");
                 Assert.Contains("RX 01 06 00 3F 01 A5", ExampleSession.DeviceLog());
 
-                DoubleClick(s, "tBXLowSet_MouseDoubleClick", "tBXLowSet", f => Write(f, "500"));
+                DoubleClick(s, "tBXLowSet_MouseDoubleClick", "tBXLowSet", f => DialogTests.Write(f, "500"));
                 Assert.Contains("RX 01 06 00 28 01 F4", ExampleSession.DeviceLog());
                 Assert.True(s.Host.Poll());
                 Assert.Equal("500", Text(s, "tBXLowSet"));
@@ -114,14 +103,14 @@ namespace Relations.Tests
             {
                 s.Show();
                 s.Answer = DialogResult.Cancel;
-                DoubleClick(s, "tBXModelSet_MouseDoubleClick", "tBXModelSet", f => Write(f, "25"));
+                DoubleClick(s, "tBXModelSet_MouseDoubleClick", "tBXModelSet", f => DialogTests.Write(f, "25"));
                 Assert.Contains("输入值超出限定范围", string.Join("\n", s.Messages));
                 Assert.DoesNotContain("RX 01 06", ExampleSession.DeviceLog());
 
                 s.Field<Control>("tBXAddress").Text = "9";
                 Assert.False(s.Host.Poll());
                 string response = null;
-                DoubleClick(s, "tBXModelSet_MouseDoubleClick", "tBXModelSet", f => { Write(f, "15"); response = Response(f); });
+                DoubleClick(s, "tBXModelSet_MouseDoubleClick", "tBXModelSet", f => { DialogTests.Write(f, "15"); response = DialogTests.Response(f); });
                 Assert.Equal("Error in write event: timeout.", response);
                 Assert.Contains("RX 09 06 00 25 3A 98", ExampleSession.DeviceLog());
                 Assert.Equal("12", Text(s, "tBXModelSet"));
