@@ -47,7 +47,7 @@ INSERT INTO M_D_PRODUCTS VALUES ('二氧化硫', 'SO2', 'PPM');
 INSERT INTO M_D_PRODUCTS VALUES ('甲烷', 'CH4', '%LEL');
 INSERT INTO M_D_PRODUCTS VALUES ('丙烷', 'C3H8', '%LEL');
 
-INSERT INTO SYSUSER VALUES ('1001', 'MxfyvrXQ5Se5/Dws+7qneg==');
+INSERT INTO SYSUSER VALUES ('1001', '9Go1OrrsCEg=');
 COMMIT;
 
 /* Gas mixer passages read and written by SerialSetDatabase (FirebirdGasPara, FirebirdUpateGas):

@@ -129,21 +129,12 @@ namespace Houseware.Tests
             }
         }
 
-        static void Login(HousewareSession s, string user, string password)
-        {
-            s.Click("bItLogin_Click");
-            s.Field<TextBox>("tBXUserNum").Text = user;
-            s.Field<TextBox>("tBXUserPassword").Text = password;
-            s.Click("btXOK_Click");
-            HousewareSession.Pump(() => false, 200);
-        }
-
         [Fact]
         public void AdminLoginShowsAdminFields()
         {
             using (var s = new HousewareSession())
             {
-                Login(s, "1001", "admin123");
+                s.Login("1001", "123456");
                 Assert.Empty(s.Messages);
                 Assert.Equal("sTiParameter", s.Field<SuperTabControl>("sTabControl").SelectedTab.Name);
                 Assert.True(s.Field<Control>("tbxProductionNum").Visible);
@@ -156,7 +147,7 @@ namespace Houseware.Tests
         {
             using (var s = new HousewareSession())
             {
-                Login(s, "1001", "wrong");
+                s.Login("1001", "wrong");
                 Assert.Equal(new[] { "密码错误: 管理员密码错误！" }, s.Messages);
                 s.Click("bItParameter_Click");
                 HousewareSession.Pump(() => false, 200);

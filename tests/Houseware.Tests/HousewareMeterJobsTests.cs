@@ -68,9 +68,7 @@ namespace Houseware.Tests
 
         static void Login(HousewareSession s)
         {
-            s.Field<TextBox>("tBXUserNum").Text = "1001";
-            s.Field<TextBox>("tBXUserPassword").Text = "admin123";
-            s.Click("btXOK_Click");
+            s.Login("1001", "123456");
             Assert.True(s.Field<bool>("gbIsAdmin"));
         }
 

@@ -61,6 +61,17 @@ namespace Houseware.Tests
             Call(handler, Form, EventArgs.Empty);
         }
 
+        /// <summary>Logs in on the administrator page (System > Administrator), typing the user
+        /// number and password, and confirms.</summary>
+        public void Login(string user, string password)
+        {
+            Click("bItLogin_Click");
+            Type(Field<Control>("tBXUserNum"), user);
+            Type(Field<Control>("tBXUserPassword"), password);
+            Click("btXOK_Click");
+            Pump(() => false, 200);
+        }
+
         /// <summary>Opens the meter port from the ribbon's switch and waits for the first reading.</summary>
         public void OpenPort()
         {

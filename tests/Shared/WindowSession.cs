@@ -37,6 +37,16 @@ namespace TestSupport
             return until();
         }
 
+        /// <summary>Types the text into the box key by key, as a user does (a WM_CHAR message a key):
+        /// the box's key filter and MaxLength apply.</summary>
+        public static void Type(Control box, string text)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            box.Focus();
+            foreach (char key in text)
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+        }
+
         private void AnswerBoxes()
         {
             foreach (Form open in new List<Form>(EnumerateForms()))
