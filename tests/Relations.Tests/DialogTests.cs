@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Relations.UC;
 using System.Windows.Forms;
+using TestSupport;
 using Xunit;
 
 namespace Relations.Tests
@@ -10,16 +11,29 @@ namespace Relations.Tests
     /// <summary>NA1100DP and the write dialogs through the example's host, on the NA1100DP stand-in.</summary>
     public class DialogTests
     {
-        internal static void Type(UCRegister row, string text)
+        private static TextBox Box(UCRegister row)
         {
-            ((TextBox)typeof(UCRegister).GetField("tBXValue", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(row)).Text = text;
+            return (TextBox)typeof(UCRegister).GetField("tBXValue", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(row);
         }
 
-        /// <summary>Types a value into a write dialog (RegisterWriteForm, RegistersWriteForm) and clicks 写入.</summary>
-        internal static void Write(Form dialog, string value)
+        internal static void Type(UCRegister row, string text)
         {
-            Type((UCRegister)dialog.GetType().GetField("ucRegisterWrite", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog), value);
-            dialog.GetType().GetMethod("btXWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
+            Box(row).Text = text;
+        }
+
+        /// <summary>Types a value into a write dialog (RegisterWriteForm, RegistersWriteForm), then
+        /// presses Enter in its box or clicks 写入.</summary>
+        internal static void Write(Form dialog, string value, bool enter = false)
+        {
+            UCRegister row = WriteRow(dialog);
+            Type(row, value);
+            if (enter) WindowSession.Type(Box(row), "\r");
+            else dialog.GetType().GetMethod("btXWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
+        }
+
+        internal static UCRegister WriteRow(Form dialog)
+        {
+            return (UCRegister)dialog.GetType().GetField("ucRegisterWrite", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
         }
 
         /// <summary>The result line of a write dialog.</summary>
@@ -62,6 +76,10 @@ namespace Relations.Tests
                 Assert.Equal("Write successful", Response(s));
                 Assert.Contains("RX 01 06 00 01 03 84", ExampleSession.DeviceLog());
                 Assert.Equal(new ushort[] { 900 }, s.Host.Read(1, 1, 1));
+                // An empty value counts as 0, also through the inverse formula @*10.
+                Write((Form)s.Host.Control, "", true);
+                Assert.Contains("RX 01 06 00 01 00 00", ExampleSession.DeviceLog());
+                Assert.Equal(new ushort[] { 0 }, s.Host.Read(1, 1, 1));
             }
         }
 

@@ -25,8 +25,8 @@ namespace Relations.Tests
         }
 
         /// <summary>Double-clicks a calibration value: types the value into the RegistersWriteForm it opens
-        /// and writes; returns the dialog's response and closes it if it stayed open.</summary>
-        private static string EditCalibration(ExampleSession s, string value)
+        /// and writes (by Enter or 写入); returns the dialog's response and closes it if it stayed open.</summary>
+        private static string EditCalibration(ExampleSession s, string value, bool enter = false)
         {
             string response = null;
             var timer = new Timer { Interval = 100 };
@@ -35,7 +35,7 @@ namespace Relations.Tests
                 RegistersWriteForm f = Application.OpenForms.Cast<Form>().OfType<RegistersWriteForm>().FirstOrDefault(x => x.Visible);
                 if (f == null) return;
                 timer.Stop();
-                DialogTests.Write(f, value);
+                DialogTests.Write(f, value, enter);
                 response = DialogTests.Response(f);
                 if (f.Visible) f.Close();
             };
@@ -83,7 +83,7 @@ namespace Relations.Tests
         }
 
         [Fact]
-        public void GE600_refused_write_and_calibration_value_out_of_range()
+        public void GE600_refused_write_value_out_of_range_and_cancelled_address_dialog()
         {
             using (var s = new ExampleSession("GE600", "ge600.txt"))
             {
@@ -96,6 +96,12 @@ namespace Relations.Tests
                 Assert.Contains("输入值超出限定范围", string.Join("\n", s.Messages));
                 Assert.DoesNotContain("RX 01 10", ExampleSession.DeviceLog());
                 Assert.Equal("-60", s.Field<Control>("tBXCalibrationValue1").Text);
+
+                // The address dialog, cancelled, no longer answers Enter in the next dialog.
+                NA1000Tests.DoubleClick(s, "tBXAddress_MouseDoubleClick", "tBXAddress", f => DialogTests.Type(DialogTests.WriteRow(f), "5"));
+                Assert.Equal("Write successful", EditCalibration(s, "-50", true));
+                Assert.Contains("RX 01 10 00 32 00 02 04 C2 48 00 00", ExampleSession.DeviceLog());
+                Assert.DoesNotContain("RX 01 06 00 28", ExampleSession.DeviceLog());
             }
         }
     }

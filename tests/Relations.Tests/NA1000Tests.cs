@@ -17,7 +17,7 @@ namespace Relations.Tests
 
         /// <summary>Calls a mouse handler of the control; when it shows a RegisterWriteForm, act runs on
         /// it inside the dialog's loop, which is then left if still open.</summary>
-        private static void DoubleClick(ExampleSession s, string handler, string box, Action<RegisterWriteForm> act = null)
+        internal static void DoubleClick(ExampleSession s, string handler, string box, Action<RegisterWriteForm> act = null)
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (o, e) =>
@@ -91,6 +91,10 @@ namespace Relations.Tests
 
                 DoubleClick(s, "tBXLowSet_MouseDoubleClick", "tBXLowSet", f => DialogTests.Write(f, "500"));
                 Assert.Contains("RX 01 06 00 28 01 F4", ExampleSession.DeviceLog());
+                // The dialog above closed on its write: Enter in the next one writes only its own register.
+                DoubleClick(s, "tBXTempA1_MouseDoubleClick", "tBXTempA1", f => DialogTests.Write(f, "130", true));
+                Assert.Contains("RX 01 06 00 10 00 82", ExampleSession.DeviceLog());
+                Assert.DoesNotContain("RX 01 06 00 28 00 00", ExampleSession.DeviceLog());
                 Assert.True(s.Host.Poll());
                 Assert.Equal("500", Text(s, "tBXLowSet"));
             }

@@ -97,13 +97,15 @@ namespace System.Relations.UC
         {
             InitializeComponent();
 
-            // The handler is static-event wide, so this form reacts to sends raised by any
-            // UCRegister, not only its own controls.
-            MiddleModule.eventSend += new Send(MiddleModuleSet_eventSend);
+            // The handler is static-event wide, so while shown this form reacts to sends raised by
+            // any UCRegister, not only its own controls. It is added on Load and removed when the
+            // form closes, however it is closed.
+            this.FormClosed += delegate { MiddleModule.eventSend -= new Send(MiddleModuleSet_eventSend); };
         }
 
         private void RegisterWriteForm_Load(object sender, EventArgs e)
         {
+            MiddleModule.eventSend += new Send(MiddleModuleSet_eventSend);
             ucRegisterCurrentValue.WriteEnabled = false;
             ucRegisterCurrentValue.registerReadWrite = "R";
             ucRegisterCurrentValue.registerFormula = "@";

@@ -203,9 +203,9 @@ namespace System.Relations.UC
         public RegistersWriteForm()
         {
             InitializeComponent();
-            // The form subscribes to a static event, so it stays referenced until the handler is
-            // removed; only the cancel button removes it.
-            MiddleModule.eventSend += MiddleModuleSet_eventSend;  
+            // The form subscribes to a static event on Load; the handler is removed when the form
+            // closes, however it is closed.
+            this.FormClosed += delegate { MiddleModule.eventSend -= MiddleModuleSet_eventSend; };
         }
 
         /// <summary>
@@ -215,6 +215,7 @@ namespace System.Relations.UC
         /// <param name="e"></param>
         private void RegisterWriteForm_Load(object sender, EventArgs e)
         {
+            MiddleModule.eventSend += MiddleModuleSet_eventSend;
             ucRegisterCurrentValue.WriteEnabled = false;          //当前值控件，不允许修改写入值
             ucRegisterCurrentValue.registerReadWrite = "R";       //当前值控件，只读
             // "@" keeps the current value control from applying a formula, so it shows the raw
@@ -266,7 +267,6 @@ namespace System.Relations.UC
         /// <param name="e"></param>
         private void btXCancel_Click(object sender, EventArgs e)
         {
-            MiddleModule.eventSend -= MiddleModuleSet_eventSend;
         }
 
         /// <summary>

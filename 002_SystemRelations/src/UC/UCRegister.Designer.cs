@@ -247,7 +247,8 @@ namespace System.Relations.UC
 		{
 			get
 			{
-				if (bkeypress)
+				// An empty entry has nothing for the inverse formula: it is returned as it is.
+				if (bkeypress && tBXValue.Text.Trim() != "")
 				{
 					//假如这个是反公式
 					object ob = dtCopmute.Compute(sFormulaInverse.Replace("@", tBXValue.Text.ToString().Trim()), "");
