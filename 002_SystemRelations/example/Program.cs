@@ -32,6 +32,9 @@ namespace RelationsExample
                 Application.Run(window);
                 timer.Dispose();
             }
+            // Mono aborts the controls' background threads on return from Main and waits for them;
+            // one that catches the abort in its polling loop (DensityCali's) would never end.
+            Environment.Exit(0);
             return 0;
         }
     }

@@ -8,7 +8,7 @@
 # is logged in hex with a timestamp. With "mode fffe" in the data file it also takes the gas
 # mixer's framed commands (FF FE LEN, then LEN bytes, no checksum; see Slave.fffe) on the same line;
 # "mode ascii" chooses the infrared sensors' ASCII framing instead (see Slave.handle_ascii).
-# A "clock" line makes two registers read the time of day.
+# A "clock" line makes two registers read the time of day, a "switch" line the held time of a switch.
 #
 #   python3 slave.py PTY DATAFILE [--log FILE] [--gap SECONDS]
 #
@@ -78,11 +78,13 @@ def values(tokens, where):
 
 
 def load(path):
-    """Returns ({slave id or None for any: register dict}, list of select rules, mode, clocks). A
-    select rule is a dict: reg, first, count, fill, banks {value: {address: register value}}. A
-    clock is (REG, OFFSET): REG and REG+1 read the time of day in 10 ms units since local midnight
-    less OFFSET, high word first (a device's running clock)."""
-    slave, regs, selects, maps, mode, clocks = 1, {}, [], {}, 'rtu', []
+    """Returns ({slave id or None for any: register dict}, list of select rules, mode, clocks,
+    switches). A select rule is a dict: reg, first, count, fill, banks {value: {address: register
+    value}}. A clock is (REG, OFFSET): REG and REG+1 read the time of day in 10 ms units since local
+    midnight less OFFSET, high word first (a device's running clock). A switch is (REG, BASE, DELAY):
+    REG and REG+1 read 0 until DELAY (10 ms units) after BASE and BASE+1 (a time base, high word
+    first) were last written, then that time base plus DELAY, held (the time a contact switched)."""
+    slave, regs, selects, maps, mode, clocks, switches = 1, {}, [], {}, 'rtu', [], []
     target, rule = regs, None
     with open(path, encoding='utf-8') as f:
         for n, line in enumerate(f, 1):
@@ -119,6 +121,10 @@ def load(path):
                 if len(toks) not in (2, 3):
                     raise DataFileError(where + ': clock REG [OFFSET]')
                 clocks.append((number(toks[1], where), int(toks[2]) if len(toks) == 3 else 0))
+            elif key == 'switch':
+                if len(toks) != 4:
+                    raise DataFileError(where + ': switch REG BASE DELAY')
+                switches.append((number(toks[1], where), number(toks[2], where), number(toks[3], where)))
             else:
                 start = number(toks[0], where)
                 vals = values(toks[1:], where)
@@ -129,7 +135,7 @@ def load(path):
                     if target is not regs and not rule['first'] <= a < rule['first'] + rule['count']:
                         raise DataFileError('%s: 0x%04X is outside the bank range' % (where, a))
                     target[a] = v
-    return maps or {slave: regs}, selects, mode, clocks
+    return maps or {slave: regs}, selects, mode, clocks, switches
 
 
 FFFE_SETTINGS = {1: 'sample', 2: 'gas', 3: 'flow', 4: 'sample gas', 5: 'sample unit'}
@@ -140,7 +146,8 @@ class Slave:
     def __init__(self, fd, datafile, log, gap):
         self.fd, self.gap = fd, gap
         self.log_file = log
-        self.maps, self.selects, self.mode, self.clocks = load(datafile)
+        self.maps, self.selects, self.mode, self.clocks, self.switches = load(datafile)
+        self.based = {}  # time base register: when it was last written
         self.regs = next(iter(self.maps.values()))
         self.coils = {}
         self.log('loaded %s: %d registers, slave id %s, %d bank selector(s)' % (
@@ -248,7 +255,13 @@ class Slave:
         self.log('TX %s' % hexs(reply))
 
     def clock(self, a):
-        """Register a, or a word of a clock: 10 ms units since local midnight less its offset."""
+        """Register a, or a word of a clock: 10 ms units since local midnight less its offset, or of
+        a switch: 0 until it has switched, then its time base plus its delay."""
+        for reg, base, delay in self.switches:
+            if a in (reg, reg + 1):
+                t = self.based.get(base)
+                held = 0 if t is None or time.time() < t + delay / 100 else (self.regs.get(base, 0) << 16 | self.regs.get(base + 1, 0)) + delay
+                return held >> 16 & 0xFFFF if a == reg else held & 0xFFFF
         for reg, offset in self.clocks:
             if a in (reg, reg + 1):
                 t = time.time()
@@ -259,6 +272,9 @@ class Slave:
     def write(self, start, vals):
         for i, v in enumerate(vals):
             self.regs[start + i] = v
+        for reg, base, delay in self.switches:
+            if start <= base < start + len(vals):
+                self.based[base] = time.time()
         self.log('   0x%04X..0x%04X = %s' % (start, start + len(vals) - 1, ' '.join(str(v) for v in vals)))
         for rule in self.selects:
             if start <= rule['reg'] < start + len(vals):

@@ -1,8 +1,10 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Relations.DataAccess;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -119,6 +121,10 @@ namespace Relations.Tests
                 Assert.Equal("第1次", b.F<Control>("lbXVerifyCount").Text);
                 Assert.Equal("0.5200", b.F<TextBox>("tBXVerifyPress").Text);
 
+                b.S.Answer = DialogResult.None;    // 保存成功！ is answered 3 s later, as by a user
+                var user = new System.Windows.Forms.Timer { Interval = 3000 };
+                user.Tick += (s, e) => { user.Stop(); b.S.Answer = DialogResult.OK; };
+                user.Start();
                 b.Wizard("保存");
                 Assert.Contains(b.S.Messages, m => m.EndsWith("保存成功！"));
                 Assert.True(b.Until(() => b.S.Window.IsDisposed));
@@ -126,6 +132,32 @@ namespace Relations.Tests
                 Assert.Equal(new object[] { "1", "7", "20.00", "1234", "ABCD" }, new[] { "CALIBRATION_COUNT", "CALIBRATION_STATIONCOUNT", "CALIBRATION_TEMP", "CALIBRATION_JYY", "CALIBRATION_JYBH" }.Select(c => title[c]));
                 DataTable temp = Lorronix("SELECT STATION_D, STATION_P, CALIBRATON_TEMP FROM M_P_CALIBRATIONTEMP WHERE CALIBRATION_BH = '" + serial + "' AND CALIBRATION_STATION = '工位8上升' AND CONTACTVALUE = '报警1'");
                 Assert.Equal(new object[] { "0.5010", "0.5200", "0.5200" }, temp.Rows[0].ItemArray);
+            }
+        }
+
+        [Fact]
+        public void DensityCali_example_ends_when_its_window_closes_after_verifying()
+        {
+            ExampleSession.Device(Path.Combine(ExampleSession.Root, "stubs", "device", "densitymeter.txt"), MeterLink);
+            ExampleSession.Device(Path.Combine(ExampleSession.Root, "stubs", "device", "densitycali.txt"), ExampleSession.Link);
+            using (Process p = Process.Start(new ProcessStartInfo("mono", "RelationsExample.exe DensityCali " + ExampleSession.Link + " " + MeterLink) { WorkingDirectory = ExampleHost.Dir, UseShellExecute = false }))
+            {
+                try
+                {
+                    foreach (int x in new[] { 532, 532, 704 })    // 下一步, 下一步 (verifying), then 返回
+                    {
+                        Thread.Sleep(x == 704 ? 8000 : 3000);
+                        Process.Start("xdotool", "search --sync --name \"System.Relations DensityCali\" mousemove --window %1 " + x + " 415 click 1").WaitForExit();
+                    }
+                    Assert.Contains("RX 01 10 12 C0 00 02", ExampleSession.DeviceLog());
+                    Assert.True(p.WaitForExit(15000), "the example still runs after its window closed");
+                }
+                finally
+                {
+                    if (!p.HasExited) p.Kill();
+                    ExampleSession.Device(null, MeterLink);
+                    ExampleSession.Device(null, ExampleSession.Link);
+                }
             }
         }
 

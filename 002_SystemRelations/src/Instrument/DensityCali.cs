@@ -316,7 +316,7 @@ namespace System.Relations.Instrument
                 // This thread sleeps while the meter port is reserved or reported busy. It needs
                 // autoResetMeter.Set() to resume. The loop has no sleep of its own, only the
                 // per-station sleep below.
-                if (this.ibSerialComMeter || this.ibMeterComStatus)//查询是否被串口使用
+                while (this.ibSerialComMeter || this.ibMeterComStatus)//查询是否被串口使用
                 {
                     autoResetMeter.WaitOne();
                 }
