@@ -14,6 +14,7 @@ install_packages() {
   ls /usr/lib/*/firebird/3.0/plugins/libEngine12.so >/dev/null 2>&1 || need+=(firebird3.0-server-core)
   ldconfig -p | grep -q libgdiplus || need+=(libgdiplus)
   command -v socat >/dev/null || need+=(socat)
+  command -v xdotool >/dev/null || need+=(xdotool)
   command -v mariadbd >/dev/null || need+=(mariadb-server)
   if [ ${#need[@]} -gt 0 ]; then
     apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"
