@@ -266,6 +266,10 @@ namespace Houseware
         {
             this.gbThreadIsRun = false;           
             Thread.Sleep(300);
+            string mm = "";
+            byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取
+            try
+            {
             // Six registers starting at 57: countdown, a fixed 0, production number, date, version
             // and batch. An empty box sends 0 in its slot. Non-numeric text, or a value outside
             // -32768..32767, throws in Convert.ToInt16.
@@ -292,10 +296,6 @@ namespace Houseware
             {
                 RegValues[5] = Convert.ToInt16(this.tbxProductionBatch.Text);
             }
-            string mm = "";
-            byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
-            try
-            {
                 mb.SendFc16(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(57), Convert.ToUInt16(6), RegValues);
                 if (mb.modbusStatus == "Write successful")
                 {
@@ -670,6 +670,10 @@ namespace Houseware
 
             this.gbThreadIsRun = false;            
             Thread.Sleep(300);
+            string mm = "";
+            byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取
+            try
+            {
             short[] RegValues = new short[1];
             if (this.tBXResponseFactor.Text.Trim() != "")
             {
@@ -677,10 +681,6 @@ namespace Houseware
                 // Entries beyond ±327.67 do not fit in Int16 and throw.
                 RegValues[0] = Convert.ToInt16(Convert.ToDecimal(this.tBXResponseFactor.Text) * 100);
             }
-            string mm = "";
-            byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
-            try
-            {
                 // A single register at 79.
                 mb.SendFc6(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(79), RegValues);
                 if (mb.modbusStatus == "Write successful")
@@ -720,10 +720,10 @@ namespace Houseware
             {
                 // The thread parks here while a write handler holds the line, and continues once
                 // autoResetMeter is set.
-                if (!this.gbThreadIsRun)
+                while (!this.gbThreadIsRun)
                 {
                     //将线程设置为睡眠
-                    this.autoResetMeter.WaitOne();
+                    this.autoResetMeter.WaitOne(sampleIntervals);
 
                 }
                 try
@@ -773,19 +773,19 @@ namespace Houseware
                     }
                     if (RegValue[64] == 2)
                     {
-                        dev1 = RegValue[64] * 100;
+                        dev1 = 100;
                     }
                     if (RegValue[65] == 2)
                     {
-                        dev2 = RegValue[65] * 100;
+                        dev2 = 100;
                     }
                     if (RegValue[66] == 2)
                     {
-                        dev3 = RegValue[66] * 100;
+                        dev3 = 100;
                     }
                     if (RegValue[67] == 2)
                     {
-                        dev4 = RegValue[67] * 100;
+                        dev4 = 100;
                     }
                     #region 气体采样数据
                     DateTime dtime = DateTime.Now;
