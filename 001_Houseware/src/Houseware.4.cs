@@ -197,10 +197,12 @@ namespace Houseware
         {
             using (FbCommand dCmd = this.fbConn.CreateCommand())
             {
-                dCmd.CommandText = "select SRQ,SSJ,DO2,DCO,DH2S,DCH4 from PGAS41HISTORY where SXL like '%dsd%' and (SRQ>='" +
-                    dTIBegin.Value.Year + '-' + dTIBegin.Value.Month.ToString("00") + '-' + dTIBegin.Value.Day.ToString("00") + "' or SSJ>='" + dTIBegin.Value.Hour.ToString("00") + ':' +
-                    dTIBegin.Value.Minute.ToString("00") + ':' + dTIBegin.Value.Second.ToString("00") + "') and (SRQ<='" + dTIEnd.Value.Year + '-' + dTIEnd.Value.Month.ToString("00") +
-                    '-' + dTIEnd.Value.Day.ToString("00") + "'  or SSJ<='" + dTIEnd.Value.Hour.ToString("00") + ':' + dTIEnd.Value.Minute.ToString("00") + ':' + dTIEnd.Value.Second.ToString("00") + "') ";
+                dCmd.CommandText = "select SRQ,SSJ,DO2,DCO,DH2S,DCH4 from PGAS41HISTORY where SXL like '%dsd%' and (SRQ>'" +
+                    dTIBegin.Value.Year + '-' + dTIBegin.Value.Month.ToString("00") + '-' + dTIBegin.Value.Day.ToString("00") + "' or (SRQ='" +
+                    dTIBegin.Value.Year + '-' + dTIBegin.Value.Month.ToString("00") + '-' + dTIBegin.Value.Day.ToString("00") + "' and SSJ>='" + dTIBegin.Value.Hour.ToString("00") + ':' +
+                    dTIBegin.Value.Minute.ToString("00") + ':' + dTIBegin.Value.Second.ToString("00") + "')) and (SRQ<'" + dTIEnd.Value.Year + '-' + dTIEnd.Value.Month.ToString("00") +
+                    '-' + dTIEnd.Value.Day.ToString("00") + "' or (SRQ='" + dTIEnd.Value.Year + '-' + dTIEnd.Value.Month.ToString("00") +
+                    '-' + dTIEnd.Value.Day.ToString("00") + "' and SSJ<='" + dTIEnd.Value.Hour.ToString("00") + ':' + dTIEnd.Value.Minute.ToString("00") + ':' + dTIEnd.Value.Second.ToString("00") + "')) ";
                 FbDataAdapter fbDap = new FbDataAdapter(dCmd);
                 DataTable dT = new DataTable();
                 fbDap.Fill(dT);
