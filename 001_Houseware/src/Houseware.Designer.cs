@@ -1219,10 +1219,10 @@ namespace Houseware
             this.gpanelbutton.Controls.Add(this.cbXH2S);
             this.gpanelbutton.Controls.Add(this.cbXCO);
             this.gpanelbutton.Controls.Add(this.cbXO2);
-            this.gpanelbutton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gpanelbutton.Dock = System.Windows.Forms.DockStyle.Top;
             this.gpanelbutton.Location = new System.Drawing.Point(0, 0);
             this.gpanelbutton.Name = "gpanelbutton";
-            this.gpanelbutton.Size = new System.Drawing.Size(765, 422);
+            this.gpanelbutton.Size = new System.Drawing.Size(765, 48);
             this.gpanelbutton.Style.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
             this.gpanelbutton.Style.BackColorGradientAngle = 90;
             this.gpanelbutton.Style.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
