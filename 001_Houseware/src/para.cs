@@ -120,7 +120,13 @@ namespace Houseware
             }
 
             // Index 7 is the standby time in seconds, taken from the text box as entered.
-            func5Parameter[7] = Convert.ToInt16(tBXBackLight.Text.Trim());
+            short standby;
+            if (!short.TryParse(tBXBackLight.Text.Trim(), out standby))
+            {
+                MessageBoxEx.Show("Set" + labelX3.Text + "error", "Alert");
+                return;
+            }
+            func5Parameter[7] = standby;
             // Maps the 0 to 100 slider onto backlight levels 1 to 9. For example, 0 to 9 gives 1,
             // 45 gives 4, 99 gives 9 and 100 gives 9, so level 0 is never sent from this range.
             if (sliderBacklight.Value < 100 && sliderBacklight.Value >= 10)
@@ -156,9 +162,8 @@ namespace Houseware
             byte slaveAddress = Convert.ToByte(01);
             try
             {
-                // Resends the function code 16 write until SendFc16 reports success. The loop only
-                // gives up early when modbusStatus equals this exact timeout text, so any other
-                // failure status keeps it retrying.
+                // Sends the function code 16 write. On a timeout status the alert says so; any other
+                // failure status is shown to the user and the write is not repeated.
                 while (mb.SendFc16(slaveAddress, Convert.ToUInt16(starthi), Convert.ToUInt16(startlo), registers, cbXvalue) == false)
                 {
                     if (mb.modbusStatus == "Error in write event: timeout.")
@@ -166,6 +171,8 @@ namespace Houseware
                         MessageBoxEx.Show("Timeout", "Alert");
                         break;
                     }
+                    MessageBoxEx.Show("Set" + error + "error: " + mb.modbusStatus, "Alert");
+                    break;
                 }
             }
             catch (Exception ex)
@@ -219,11 +226,13 @@ namespace Houseware
             // Holds 64 registers read from address 0x4100 onward. Only indices 0x30 to 0x38 are
             // used below.
             short[] Func3DataGas = new short[(Convert.ToInt32(0x40))];
-            // Blocks loading until SendFc4 returns true. There is no retry limit or timeout exit
-            // here.
-            do
+            // Reads once. If SendFc4 fails, the status is shown and the form closes.
+            if (!mb.SendFc4(Convert.ToByte(1), (ushort)0x41, (ushort)0x00, (ushort)0x40, ref Func3DataGas))
             {
-            } while (!mb.SendFc4(Convert.ToByte(1), (ushort)0x41, (ushort)0x00, (ushort)0x40, ref Func3DataGas));
+                MessageBoxEx.Show("Read error: " + mb.modbusStatus, "Alert");
+                this.BeginInvoke(new MethodInvoker(this.Close));
+                return;
+            }
 
 
             // Any register value other than 1 leaves the box unchecked, so the device must report
