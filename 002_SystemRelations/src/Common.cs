@@ -575,7 +575,7 @@ namespace System.Relations
                 // Types are compared by full name, so subclasses of these controls never match.
                 if (c.GetType().ToString().Equals("DevComponents.DotNetBar.Controls.GroupPanel"))
                 {
-                    OperateControls(c, cbnamestring, ref boolfind);
+                    lx = (LabelX)OperateControls(c, cbnamestring, ref boolfind);
                 }
                 if (boolfind)
                 {
@@ -796,13 +796,15 @@ namespace System.Relations
                 DevComponents.DotNetBar.MessageBoxEx.Show("无法创建Excel对象,可能您的电脑未安装Excel!");
                 return false;
             }
+            //获取excel的进程ID
+            //需要添加引用，using System.Runtime.InteropServices;添加引用不是程序集
+            IntPtr hwnd = new IntPtr(xlApp.Hwnd);
+            try
+            {
             //集合
             Microsoft.Office.Interop.Excel.Workbook xlBook = xlApp.Workbooks.Add(true);
             //获取range对象   
             Microsoft.Office.Interop.Excel.Range xlRange = null;
-            //获取excel的进程ID
-            //需要添加引用，using System.Runtime.InteropServices;添加引用不是程序集
-            IntPtr hwnd = new IntPtr(xlApp.Hwnd);
 
             //创建EXCEL工作表
             //计算EXCEL需创建的表数
@@ -909,6 +911,7 @@ namespace System.Relations
             {
                 isout = false;//添加保存失败的处理
 
+            }
             }
             finally
             {
