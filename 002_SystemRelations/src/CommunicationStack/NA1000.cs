@@ -173,7 +173,7 @@ namespace System.Relations.CommunicationStack
             string selectsql = @"  SELECT a.ID, a.NAME, a.PRODOUCTSID, b.PRODUCTNA, a.NA1000ID, a.LOCATION, a.SF6, a.SF6_UNIT, a.SF6_ACCURACY, a.SF6_UPLIMIT1, a.SF6_UPLIMIT2, 
           a.O2, a.O2_UNIT, a.O2_ACCURACY, a.O2_DOWNLIMIT, a.O2_UPLIMIT, a.TEMPERATURE, a.TEMPERATURE_UNIT, a.TEMPERATURE_ACCURACY, a.TEMPERATURE_DOWNLIMIT, a.TEMPERATURE_UPLIMIT,
           a.HUMIDITY, a.HUMIDITY_UNIT, a.HUMIDITY_ACCURACY, a.HUMIDITY_DOWNLIMIT, a.HUMIDITY_UPLIMIT, a.REMARK
-	                                      FROM M_D_NA1000DETAIL a ,M_D_PRODUCTS b WHERE a.PRODOUCTSID=b.PRODUCTID AND a.NA1000ID like '" + EscapeSql(NA1000id) + "%' ";
+	                                      FROM M_D_NA1000DETAIL a ,M_D_PRODUCTS b WHERE a.PRODOUCTSID=b.PRODUCTID AND a.NA1000ID = '" + EscapeSql(NA1000id) + "' ";
             dt = firebird.ReturnDataTable(selectsql);
             return dt;
         }
