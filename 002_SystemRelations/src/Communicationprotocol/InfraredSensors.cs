@@ -423,7 +423,8 @@ namespace System.Relations.Communicationprotocol
                     switch (Channel[k].ToUpper())
                     {
                         case "ADDRESS":
-                                sReturn = stb.ToString();
+                                if (stb.ToString().IndexOf('\0') < 0)
+                                    sReturn = stb.ToString();
                             break;
                     }
 
