@@ -271,9 +271,8 @@ namespace System.Relations.Communicationprotocol
             else
             {
                 serialStatus = "Serial port not open";
-                // Returns true even though nothing was sent; only serialStatus shows that the port
-                // was closed.
-                return true;
+                // Nothing was sent; serialStatus shows that the port was closed.
+                return false;
             }
         }
         /// <summary>
@@ -328,7 +327,7 @@ namespace System.Relations.Communicationprotocol
             else
             {
                 serialStatus = "Serial port not open";
-                return true;
+                return false;
             }
         }
 
@@ -380,7 +379,7 @@ namespace System.Relations.Communicationprotocol
             else
             {
                 serialStatus = "Serial port not open";
-                return true;
+                return false;
             }
         }
 
@@ -432,7 +431,7 @@ namespace System.Relations.Communicationprotocol
             else
             {
                 serialStatus = "Serial port not open";
-                return true;
+                return false;
             }
         }
     }
