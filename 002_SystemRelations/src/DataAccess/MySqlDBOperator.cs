@@ -283,7 +283,7 @@ namespace System.Relations.DataAccess
             try
             {
                 //检索表名称的SQL
-                string SQL = "select   name   from   sysobjects where name = '" + MySqlHelper.EscapeString(strTableName ?? string.Empty) + "'";
+                string SQL = "select   table_name   from   information_schema.tables where table_schema = database() and table_name = '" + MySqlHelper.EscapeString(strTableName ?? string.Empty) + "'";
                 // ExistData closes the connection itself when no transaction is active. The
                 // finally block below then finds it already closed and does nothing.
                 bResult = ExistData(SQL);
@@ -762,10 +762,17 @@ namespace System.Relations.DataAccess
         {
             if (this.transaction != null)
             {
-                // Unlike Commit, this keeps the transaction reference and leaves the connection
-                // open. The query methods therefore still see a transaction and will not close the
-                // connection.
-                this.transaction.Rollback();
+                // Like Commit, this clears the transaction reference and closes the connection.
+                // The query methods then close the connection again after each call.
+                try
+                {
+                    this.transaction.Rollback();
+                }
+                finally
+                {
+                    this.transaction = null;
+                    this.Close();
+                }
             }
         }
 
