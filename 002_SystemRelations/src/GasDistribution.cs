@@ -233,7 +233,10 @@ namespace System.Relations
             try
             {
                 //开关量
-                while (!modbus.SendFc5(Convert.ToByte(235), regAddress, discreteValue, value, value1)) { }
+                if (!modbus.SendFc5(Convert.ToByte(235), regAddress, discreteValue, value, value1))
+                {
+                    LogManager.WriteLog(LogFile.Error, "配气仪电磁阀控制命令发送失败");
+                }
             }
             catch (Exception ex)
             {
@@ -261,7 +264,7 @@ namespace System.Relations
             buffstring5 = buffstring5.Replace("0X", "");
 
             //分割成字符串
-            string[] buffstrarr = buffstring5.Split(' ');
+            string[] buffstrarr = buffstring5.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < buffstrarr.Length; i++)
             {
                 // Only tokens equal to "FF" are kept in validlist. Every other token is dropped
