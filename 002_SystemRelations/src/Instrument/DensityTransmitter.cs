@@ -401,7 +401,7 @@ namespace System.Relations.Instrument
             {
                 // Waits while a handler owns the density port or while a text box is being edited,
                 // so that user commands and polling never interleave on the serial line.
-                if (ibSerialComDensity || this.ibDensityComStatus)
+                while (ibSerialComDensity || this.ibDensityComStatus)
                 {
                     autoResetDensity.WaitOne();
                 }
@@ -579,11 +579,18 @@ namespace System.Relations.Instrument
             if (e.KeyChar == (char)Keys.Enter)
             {
                 // The value is sent in hundredths, so 23.5 gives 2350. Conversion throws for
-                // negative values, for values above 655.35, and for text that does not parse. The
-                // ushort conversion rounds, and any remainder after two decimals is dropped by
-                // rounding.
-                ushort hintTemperatureSet = Convert.ToUInt16(Convert.ToDecimal(this.tBXTemperatureSet.Text) * 100);
-                DI.DensityTransmitterTemp(hintTemperatureSet);
+                // negative values, for values above 655.35, and for text that does not parse; the
+                // error is logged and nothing is sent. The ushort conversion rounds, and any
+                // remainder after two decimals is dropped by rounding.
+                try
+                {
+                    ushort hintTemperatureSet = Convert.ToUInt16(Convert.ToDecimal(this.tBXTemperatureSet.Text) * 100);
+                    DI.DensityTransmitterTemp(hintTemperatureSet);
+                }
+                catch (Exception ex)
+                {
+                    LogManager.WriteLog(LogFile.Warning, ex.Message);
+                }
                 ibDensityComStatus = false;
                 autoResetDensity.Set();
             }
@@ -602,8 +609,15 @@ namespace System.Relations.Instrument
         {
             // An empty box is treated as "0", so leaving the box empty sends 0 to the device.
             this.tBXTemperatureSet.Text = string.IsNullOrEmpty(this.tBXTemperatureSet.Text) ? "0" : this.tBXTemperatureSet.Text;
-            ushort hintTemperatureSet = Convert.ToUInt16(Convert.ToDecimal(this.tBXTemperatureSet.Text) * 100);
-            DI.DensityTransmitterTemp(hintTemperatureSet);
+            try
+            {
+                ushort hintTemperatureSet = Convert.ToUInt16(Convert.ToDecimal(this.tBXTemperatureSet.Text) * 100);
+                DI.DensityTransmitterTemp(hintTemperatureSet);
+            }
+            catch (Exception ex)
+            {
+                LogManager.WriteLog(LogFile.Warning, ex.Message);
+            }
             ibDensityComStatus = false;
             autoResetDensity.Set();
         }
@@ -614,9 +628,16 @@ namespace System.Relations.Instrument
             if (e.KeyChar == (char)Keys.Enter)
             {
                 // P20 is sent in ten-thousandths, so 0.6 gives 6000. The ushort range caps input
-                // at 6.5535, and anything above throws.
-                ushort Deviation = Convert.ToUInt16(Convert.ToDecimal(this.tBXDeviation.Text) * 10000);
-                DI.DensityTransmitterP20(Deviation);
+                // at 6.5535; anything above throws, and the error is logged.
+                try
+                {
+                    ushort Deviation = Convert.ToUInt16(Convert.ToDecimal(this.tBXDeviation.Text) * 10000);
+                    DI.DensityTransmitterP20(Deviation);
+                }
+                catch (Exception ex)
+                {
+                    LogManager.WriteLog(LogFile.Warning, ex.Message);
+                }
                 ibDensityComStatus = false;
                 autoResetDensity.Set();
             }
@@ -631,8 +652,15 @@ namespace System.Relations.Instrument
         private void tBXDeviation_Leave(object sender, EventArgs e)
         {
             this.tBXDeviation.Text = string.IsNullOrEmpty(this.tBXDeviation.Text) ? "0" : this.tBXDeviation.Text;
-            ushort Deviation = Convert.ToUInt16(Convert.ToDecimal(this.tBXDeviation.Text) * 10000);
-            DI.DensityTransmitterP20(Deviation);
+            try
+            {
+                ushort Deviation = Convert.ToUInt16(Convert.ToDecimal(this.tBXDeviation.Text) * 10000);
+                DI.DensityTransmitterP20(Deviation);
+            }
+            catch (Exception ex)
+            {
+                LogManager.WriteLog(LogFile.Warning, ex.Message);
+            }
             ibDensityComStatus = false;
             autoResetDensity.Set();
         }
