@@ -66,7 +66,8 @@ namespace System.Relations.Office
                 // The cast to _Document picks the PrintOut method, since Document also carries an
                 // event of the same name.
                 Microsoft.Office.Interop.Word._Document document = document2;
-                document.PrintOut(ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing);
+                object printBackground = false;
+                document.PrintOut(ref printBackground, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing, ref objectMissing);
             }
             catch (Exception exception)
             {
@@ -111,6 +112,12 @@ namespace System.Relations.Office
             {
                 // As in Print, errors are logged and swallowed.
                 LogManager.WriteLog(LogFile.Error, "WORD【" + exception.ToString() + "】");
+                if (application2 != null)
+                {
+                    object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+                    Microsoft.Office.Interop.Word._Application application = application2;
+                    application.Quit(ref saveChanges, ref objectMissing, ref objectMissing);
+                }
             }
         }
     }
