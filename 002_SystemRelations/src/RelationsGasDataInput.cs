@@ -13,8 +13,12 @@ namespace System.Relations
 		{
 			this.InitializeComponent();
 			// The handler is on a static event, so it keeps this form alive until it is removed.
-			// OK and Exit remove it before Close.
+			// OK and Exit remove it before Close; closing the form any other way removes it too.
 			MiddleModule.eventSend += this.MiddleModule_eventSend;
+			base.FormClosed += delegate
+			{
+				MiddleModule.eventSend -= this.MiddleModule_eventSend;
+			};
 		}
 
 		private void MiddleModule_eventSend(object sender, object msg)
