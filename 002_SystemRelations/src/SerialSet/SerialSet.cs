@@ -94,12 +94,12 @@ namespace System.Relations.SerialSet
             // Convert.ToString turns a null selection, as when no port exists, into an empty
             // string.
             serialport = Convert.ToString(this.cBEPortName.SelectedItem);
-            baudrate = this.cBEBaudRate.SelectedItem.ToString();
-            databit = this.cBEDataBits.SelectedItem.ToString();
+            baudrate = Convert.ToString(this.cBEBaudRate.SelectedItem);
+            databit = Convert.ToString(this.cBEDataBits.SelectedItem);
             // Stores the displayed parity text, not an index, so the caller must match these exact
             // strings.
-            parity = this.cBEParity.SelectedItem.ToString();
-            stopbit = this.cBEStopBits.SelectedItem.ToString();
+            parity = Convert.ToString(this.cBEParity.SelectedItem);
+            stopbit = Convert.ToString(this.cBEStopBits.SelectedItem);
             timeout = this.tBXTimeOut.Text;
             samplerate = this.tBXSample.Text;
             this.Close();
