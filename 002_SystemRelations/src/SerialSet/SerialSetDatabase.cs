@@ -1011,11 +1011,10 @@ namespace System.Relations.SerialSet
                     da.Fill(dt);
                     if (dt.Rows.Count > 0)
                     {
-                        data[0] = dt.Rows[0]["SYSCONF_KEY"].ToString() + "&" + dt.Rows[0]["SYSCONF_ACTIVE"].ToString();
-                        data[1] = dt.Rows[1]["SYSCONF_KEY"].ToString() + "&" + dt.Rows[1]["SYSCONF_ACTIVE"].ToString();
-                        data[2] = dt.Rows[2]["SYSCONF_KEY"].ToString() + "&" + dt.Rows[2]["SYSCONF_ACTIVE"].ToString();
-                        data[3] = dt.Rows[3]["SYSCONF_KEY"].ToString() + "&" + dt.Rows[3]["SYSCONF_ACTIVE"].ToString();
-                        data[4] = dt.Rows[4]["SYSCONF_KEY"].ToString() + "&" + dt.Rows[4]["SYSCONF_ACTIVE"].ToString();
+                        for (int i = 0; i < dt.Rows.Count && i < data.Length; i++)
+                        {
+                            data[i] = dt.Rows[i]["SYSCONF_KEY"].ToString() + "&" + dt.Rows[i]["SYSCONF_ACTIVE"].ToString();
+                        }
                     }
                 }
             }
