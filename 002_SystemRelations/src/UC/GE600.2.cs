@@ -18,12 +18,18 @@ namespace System.Relations.UC
         /// </summary>
         void ConfigurationValueSet(ushort[] values)
         {
-            // This is set only when the address row is read. It is not reset per row, so rows
-            // handled before the address row use channel 0. Later rows use the channel found for
-            // that address.
+            // This is set only when the address row is read. It is not reset per row. The address
+            // row is handled first, so the other rows use the channel found for that address.
             int liChannel = 0;
-            for (int i = 0; i < dtParameters.Rows.Count; i++)
+            int addressRow = -1;
+            for (int r = 0; r < dtParameters.Rows.Count; r++)
             {
+                if (dtParameters.Rows[r]["PRODUCTPROTOCOLREAD"].ToString() == "0x0028") { addressRow = r; break; }
+            }
+            for (int n = (addressRow >= 0 ? -1 : 0); n < dtParameters.Rows.Count; n++)
+            {
+                int i = n < 0 ? addressRow : n;
+                if (n >= 0 && i == addressRow) continue;
                 string protocolRead = dtParameters.Rows[i]["PRODUCTPROTOCOLREAD"].ToString();
                 // The offset into values is measured from row 0's address. For example, row 0 at
                 // "0x0000" and a row at "0x000E" give index 14. An address below row 0's makes the
