@@ -590,7 +590,7 @@ namespace System.Relations.UC
             int i;
             // e keeps only the first decimal digit of the clamped temperature, so t = 23.47 gives
             // 234 and then e = 4, while hundredths and beyond are dropped.
-            int e = Convert.ToUInt16(t * 10); //采样点温度小数部分
+            int e = (int)(t * 10); //采样点温度小数部分
             e = e % 10;
             for (i = 15; i < 36; i++)
             {
