@@ -133,7 +133,7 @@ namespace System.Relations.UC
                 return;
             }
 
-            string sSaveDatasql = "SELECT  *  FROM M_P_TESTREPORT WHERE PRODUCTMETERNO='" + EscapeSql(sMeterNum) + "' ";
+            string sSaveDatasql = "SELECT  *  FROM M_P_TESTREPORT WHERE PRODUCTMETERNO='" + EscapeSql(sMeterNum) + "' ORDER BY TESTFORMATIDNO ";
             DataTable dtReportTmp = idb.ReturnDataTable(sSaveDatasql);
             this.ReportInit(dtReportTmp);
             this.ConfigurationMeterNum = true;
