@@ -156,6 +156,7 @@ namespace System.Relations.UC
                     else if (regAddText == "0x0005" || regAddText == "0x0027" || regAddText == "0x001C" || regAddText == "0x001D" || regAddText == "0x0026")
                     {
                         Controlvalue(i, gPBasic, "tBXValue", objModifyValue.ToString());
+                        if (regAddText == "0x0026") sSlaveID = objModifyValue.ToString();
                     }
                     else if (regAddText == "0x0026")
                     {

@@ -80,7 +80,7 @@ namespace System.Relations.UC
         /// </summary>
         public string ConfiguratioSlaveID
         {
-            // The default "255" is kept until a caller sets another ID.
+            // The default "255" is kept until a caller sets another ID or register 0x0026 is read.
             get { return sSlaveID; }
             set { sSlaveID = value; }
         }
