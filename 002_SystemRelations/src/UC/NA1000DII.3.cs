@@ -146,13 +146,14 @@ namespace System.Relations.UC
         }
 
         /// <summary>
-        /// Polling loop that never exits; it spins without sleeping and only calls into the UI
-        /// thread while bcompute is true. It is started once and reused across later start/stop
+        /// Polling loop that runs until the control is disposed or its handle is gone; it spins
+        /// without sleeping and only calls into the UI thread while bcompute is true. It is
+        /// started once and reused across later start/stop
         /// cycles.
         /// </summary>
         private void MeterThreadFunc(object _sample)
         {
-            while (true)
+            while (!this.IsDisposed)
             {
                 if (bcompute)
                 {
@@ -160,7 +161,15 @@ namespace System.Relations.UC
                     // Invoke marshals ComputeValue onto the UI thread, because the labels can only
                     // be touched there. The values array is passed by reference, so each pass sees
                     // whatever reading it currently holds.
-                    this.lbXMaxValue.Invoke(vDelegate, values);
+                    try
+                    {
+                        this.lbXMaxValue.Invoke(vDelegate, values);
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        // Covers ObjectDisposedException and a destroyed handle.
+                        return;
+                    }
                 }
             }
         }
