@@ -130,7 +130,7 @@ namespace System.Relations.UC
                     default:
                         // The default path uses the raw unsigned value, so 0xFFFF enters the
                         // formula as 65535, never as -1.
-                        Value = values[RegisterAddress].ToString();
+                        Value = ((ushort)values[RegisterAddress]).ToString();
                         ObjValue = dtParameters.Compute(dtParameters.Rows[i]["FORMULA"].ToString().Replace("@", Value), "");
                         break;
                 }
