@@ -25,9 +25,10 @@ namespace System.Relations
             xmldoc.XmlResolver = null;
             // Load errors are not caught here and reach the caller.
             xmldoc.Load(xmlpath);
-            // Indexers return null for a missing element, so a missing parent throws before the
-            // null check; only a missing child reaches the else branch.
-            XmlNode archive = xmldoc.DocumentElement[parentNodePath][childNodeName];
+            // Indexers return null for a missing element, so a missing parent or child reaches the
+            // else branch.
+            XmlElement parentElement = xmldoc.DocumentElement[parentNodePath];
+            XmlNode archive = parentElement != null ? parentElement[childNodeName] : null;
 
             if (archive != null)
             {
@@ -121,9 +122,14 @@ namespace System.Relations
                 }
                 else
                 {
-                    // If the parent itself is missing, p is null and AppendChild throws; only the
-                    // child is created here.
+                    // If the parent itself is missing, it is created under the root before the
+                    // child is added.
                     XmlNode p = xmlDoc.SelectSingleNode("/" + rootNode + "/" + parentNode);
+                    if (p == null)
+                    {
+                        p = xmlDoc.CreateElement(parentNode);
+                        xmlDoc.SelectSingleNode("/" + rootNode).AppendChild(p);
+                    }
                     XmlElement e2 = xmlDoc.CreateElement(childNode);
                     e2.InnerText = childNodeValue;
                     p.AppendChild(e2);
