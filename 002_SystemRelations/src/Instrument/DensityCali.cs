@@ -977,9 +977,16 @@ namespace System.Relations.Instrument
             if (e.KeyChar == 13)
             {
                 // Temperature is sent in hundredths. Example: 20.5 becomes 2050. A negative
-                // temperature or a value above 655.35 throws.
-                UInt16 temptempters = Convert.ToUInt16(Convert.ToDecimal(tBXTemperatureSet.Text) * 100);
-                DI.DensityRelayWriteTemperature(temptempters);
+                // temperature or a value above 655.35 throws, and the error is logged.
+                try
+                {
+                    UInt16 temptempters = Convert.ToUInt16(Convert.ToDecimal(tBXTemperatureSet.Text) * 100);
+                    DI.DensityRelayWriteTemperature(temptempters);
+                }
+                catch (Exception ex)
+                {
+                    LogManager.WriteLog(LogFile.Warning, ex.Message);
+                }
                 this.ibSerialComDensity = false;
                 autoResetDensity.Set();
             }
@@ -992,8 +999,15 @@ namespace System.Relations.Instrument
         private void tBXTemperatureSet_Leave(object sender, EventArgs e)
         {
             this.tBXTemperatureSet.Text = (string.IsNullOrEmpty(tBXTemperatureSet.Text)) ? "0" : this.tBXTemperatureSet.Text;
-            UInt16 temptempters = Convert.ToUInt16(Convert.ToDecimal(tBXTemperatureSet.Text) * 100);
-            DI.DensityRelayWriteTemperature(temptempters);
+            try
+            {
+                UInt16 temptempters = Convert.ToUInt16(Convert.ToDecimal(tBXTemperatureSet.Text) * 100);
+                DI.DensityRelayWriteTemperature(temptempters);
+            }
+            catch (Exception ex)
+            {
+                LogManager.WriteLog(LogFile.Warning, ex.Message);
+            }
             this.ibSerialComDensity = false;
             autoResetDensity.Set();
         }
@@ -1003,8 +1017,15 @@ namespace System.Relations.Instrument
             if (e.KeyChar == 13)
             {
                 // Tolerance is sent in MPa×10000. Example: 0.02 becomes 200.
-                UInt16 tempdeviation = Convert.ToUInt16(Convert.ToDecimal(tBXDeviation.Text) * 10000);
-                DI.WriteMistake(tempdeviation);
+                try
+                {
+                    UInt16 tempdeviation = Convert.ToUInt16(Convert.ToDecimal(tBXDeviation.Text) * 10000);
+                    DI.WriteMistake(tempdeviation);
+                }
+                catch (Exception ex)
+                {
+                    LogManager.WriteLog(LogFile.Warning, ex.Message);
+                }
                 this.ibSerialComDensity = false;
                 autoResetDensity.Set();
             }
@@ -1017,8 +1038,15 @@ namespace System.Relations.Instrument
         private void tBXDeviation_Leave(object sender, EventArgs e)
         {
             this.tBXDeviation.Text = (string.IsNullOrEmpty(tBXDeviation.Text)) ? "0" : this.tBXDeviation.Text;
-            UInt16 tempdeviation = Convert.ToUInt16(Convert.ToDecimal(tBXDeviation.Text) * 10000);
-            DI.WriteMistake(tempdeviation);
+            try
+            {
+                UInt16 tempdeviation = Convert.ToUInt16(Convert.ToDecimal(tBXDeviation.Text) * 10000);
+                DI.WriteMistake(tempdeviation);
+            }
+            catch (Exception ex)
+            {
+                LogManager.WriteLog(LogFile.Warning, ex.Message);
+            }
             this.ibSerialComDensity = false;
             autoResetDensity.Set();
         }
