@@ -34,9 +34,13 @@ namespace System.Relations
         public GasDataInput()
         {
             InitializeComponent();
-            // The form subscribes to the hub for its whole life. Each exit path that closes the
-            // form removes this handler first, so a closed form no longer reacts to hub messages.
+            // The form subscribes to the hub for its whole life. Closing the form, however it is
+            // closed, removes this handler, so a closed form no longer reacts to hub messages.
             MiddleModule.eventSend += new Send(MiddleModule_eventSend);
+            this.FormClosed += delegate
+            {
+                MiddleModule.eventSend -= new Send(MiddleModule_eventSend);
+            };
         }
 
         #region 消息处理

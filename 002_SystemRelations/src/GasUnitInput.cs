@@ -78,6 +78,10 @@ namespace System.Relations
 
             //消息订阅
             MiddleModule.eventSend += new Send(this.MiddleModule_eventSend);
+            this.FormClosed += delegate
+            {
+                MiddleModule.eventSend -= new Send(this.MiddleModule_eventSend);
+            };
         }
 
         /// <summary>

@@ -19,9 +19,13 @@ namespace System.Relations
             // Nine slots; only slot 0 or 1 is written here. The rest travel back as received, or
             // as null if no message arrived first.
             varDataInput = new object[9];
-            // The handler is removed only on a gas pick or on exit through btxCheck. Closing the
-            // window another way leaves it attached to MiddleModule.
+            // The handler is removed on a gas pick, on exit through btxCheck and when the window
+            // is closed any other way.
             MiddleModule.eventSend += new Send(this.MiddleModule_eventSend);
+            this.FormClosed += delegate
+            {
+                MiddleModule.eventSend -= new Send(this.MiddleModule_eventSend);
+            };
         }
 
         #region Event
