@@ -79,6 +79,15 @@ namespace Houseware.Tests
                 Assert.Equal(14, rows.Length);
                 Assert.Contains("2026-11-20\t08:00:00\t20.9\t0\t0\t0", rows);
                 Assert.Equal(14, s.Field<System.Windows.Forms.DataVisualization.Charting.Chart>("chartHistory").Series[0].Points.Count);
+
+                // from 2026-11-20 09:00:00 to 2026-12-02 09:30:00: times count on the first and last day only
+                s.Field<DateTimePicker>("dTIBegin").Value = new DateTime(2026, 11, 20, 9, 0, 0);
+                s.Field<DateTimePicker>("dTIEnd").Value = new DateTime(2026, 12, 2, 9, 30, 0);
+                s.Click("btXReadHistory_Click");
+                rows = Rows(s);
+                Assert.Contains("2026-11-20\t09:00:00\t20.9\t0\t0\t0", rows);
+                Assert.Contains("2026-12-02\t09:15:00\t20.9\t0\t0\t0", rows);
+                Assert.DoesNotContain(rows, r => r.StartsWith("2026-11-20\t08:00:00") || r.StartsWith("2026-12-02\t09:45:30") || r.StartsWith("2026-12-02\t10:15:00"));
             }
         }
 

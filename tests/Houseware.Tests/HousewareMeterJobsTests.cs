@@ -14,8 +14,9 @@ using DataPoint = System.Windows.Forms.DataVisualization.Charting.DataPoint;
 
 namespace Houseware.Tests
 {
-    /// <summary>Houseware's meter jobs 2, 4-8 and 12 and the timeout path, run from the window
-    /// against the meter stand-in (frames are read back from its request log).</summary>
+    /// <summary>Houseware's serial settings, live monitoring, calibration, meter commands, alarm and
+    /// meter parameters and the timeout path, run from the window against the meter stand-in
+    /// (frames are read back from its request log).</summary>
     public class HousewareMeterJobsTests
     {
         static T F<T>(object owner, string name)
@@ -117,6 +118,8 @@ namespace Houseware.Tests
                 Assert.Equal(20.9, grid.Rows[0].Cells[1].Value);
                 Assert.Equal("O2(%VOL)", o2.Name);
                 Assert.Equal(20.9, typeof(DataPoint).GetField("Y", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o2.Points.Last()));
+                // the curve boxes' panel sits above the chart, not under it
+                Assert.False(s.Field<Control>("gpanelbutton").Bounds.IntersectsWith(s.Field<Control>("gpanelchart").Bounds));
                 s.Field<CheckBox>("cbXO2").Checked = false;
                 Assert.False(o2.Enabled);
                 Assert.True(s.Field<Chart>("chartRealtime").Series[1].Enabled);
@@ -162,10 +165,14 @@ namespace Houseware.Tests
         {
             WithOpenPort((s, from) => OnDialog("para", () => s.Click("btPGasSave_Click"), d =>
             {
-                foreach (string box in new[] { "cbXLED", "cbXBuzzer", "cbXVibrate", "cbXO2Para", "cbXCH4Para", "cbXCOPara", "cbXH2SPara" })
-                    Assert.True(F<CheckBox>(d, box).Checked, box);
+                foreach (string box in new[] { "cbXLED", "cbXBuzzer", "cbXVibrate", "cbXO2Para", "cbXCH4Para", "cbXCOPara", "cbXH2SPara" })                    Assert.True(F<CheckBox>(d, box).Checked, box);
                 Assert.Equal("60", F<TextBox>(d, "tBXBackLight").Text);
                 Assert.Equal(50, F<Slider>(d, "sliderBacklight").Value);
+                // an empty standby time is refused with an alert; the dialog stays open and sends nothing
+                F<TextBox>(d, "tBXBackLight").Text = "";
+                Call(d, "btXPGasSave_Click");
+                Assert.True(d.Visible);
+                Assert.DoesNotContain("RX 01 10 41 30", HousewareSession.DeviceRequestsSince(from));
                 F<CheckBox>(d, "cbXBuzzer").Checked = false;
                 F<TextBox>(d, "tBXBackLight").Text = "90";
                 Call(d, "btXPGasSave_Click");
@@ -193,6 +200,13 @@ namespace Houseware.Tests
                     "01 06 41 47 00 01",                                      // set as factory
                     "01 06 41 46 00 01");                                     // restore initial
                 Assert.Equal(6, s.Messages.Count(m => m.Contains("success")));
+
+                // a response factor of 400 does not fit the register: an alert, and the poll goes on
+                s.Field<TextBox>("tBXResponseFactor").Text = "400";
+                s.Click("btXResponseFactor_Click");
+                Assert.Contains(s.Messages, m => m.StartsWith("Alert: Seterror: "));
+                long after = HousewareSession.DeviceLogLength();
+                Assert.True(HousewareSession.Pump(() => HousewareSession.DeviceRequestsSince(after).Contains("RX 01 04 41 00 00 60"), 5000));
             });
         }
 
@@ -234,6 +248,10 @@ namespace Houseware.Tests
                     s.Click("btXMeterLanguage_Click");
                     Assert.Equal("Error in write event: timeout.|", s.StatusText());
                     Assert.Empty(s.Messages);
+                    // the alarm parameter dialog reads once, says so and closes
+                    s.Click("btPGasSave_Click");
+                    Assert.Equal(new[] { "Alert: Read error: Error in read event: timeout." }, s.Messages);
+                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is global::Houseware.para);
                     s.Click("btOpenSerial_Click");
                 }
                 finally { socat.Kill(); socat.WaitForExit(); File.Delete(mute); }

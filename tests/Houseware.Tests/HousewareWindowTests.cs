@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Houseware.Tests
 {
-    /// <summary>Job 1: the main window opens on its database, in English.</summary>
+    /// <summary>The main window opens on its database, in English.</summary>
     public class HousewareWindowTests
     {
         internal static T Field<T>(object owner, string name)

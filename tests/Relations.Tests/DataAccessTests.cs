@@ -46,6 +46,8 @@ namespace Relations.Tests
             Assert.Equal("-40.3", db.ReturnValue(all + " DESC", "TESTREPORTVALUE"));
             Assert.Equal(new object[] { "0111", "0112", "0113" }, db.ReturnValues(all).ToArray());
             Assert.True(db.ExistData(all));
+            Assert.True(db.ExistTable("M_P_TESTREPORT"));
+            Assert.False(db.ExistTable("M_P_NO_SUCH_TABLE"));
         }
 
         [Fact]

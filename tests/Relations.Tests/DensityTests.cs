@@ -186,6 +186,9 @@ namespace Relations.Tests
                     Assert.Contains("RX " + frame, log);
                 Assert.True(b.Until(() => b.F<TextBox>("tBXCalibrationMember").Text == "BEEF" && b.F<TextBox>("tBXCalibrationNumber").Text == "12345"
                     && b.F<TextBox>("tBXTemperatureSet").Text == "25.50" && count.Text == "3"));
+                // 700 does not fit the register: nothing is sent and the poll shows the tester's value again
+                b.Type("tBXTemperatureSet", "700");
+                Assert.True(b.Until(() => b.F<TextBox>("tBXTemperatureSet").Text == "25.50"));
             }
         }
 
@@ -283,6 +286,9 @@ namespace Relations.Tests
                 Assert.Contains("RX 01 06 07 D2 08 66", ExampleSession.DeviceLog());
                 Assert.Contains("RX 01 06 07 D4 19 64", ExampleSession.DeviceLog());
                 Assert.True(b.Until(() => temperature.Text == "21.50" && p20.Text == "0.6500"));
+                // 700 does not fit the register: nothing is sent and the poll shows the tester's value again
+                b.Type("tBXTemperatureSet", "700");
+                Assert.True(b.Until(() => temperature.Text == "21.50"));
                 CheckBox automatic = b.F<CheckBox>("switchButtonTemperature");
                 Assert.False(automatic.Checked);
                 b.Flip("switchButtonTemperature");

@@ -217,6 +217,9 @@ namespace Relations.Tests
                 Assert.Contains("0x00C0..0x00C0 = 5", log);
                 Assert.Contains("0x0057..0x0057 = 1000", log);
                 Assert.Contains("0x0047..0x0047 = 0", log);
+                sp.Close();
+                Assert.False(InfraredSensors.WriteValue(1, "ADDRESS", 6));
+                Assert.Equal("Serial port not open", InfraredSensors.serialStatus);
             }
         }
 
@@ -245,7 +248,7 @@ namespace Relations.Tests
                 SerialPort sp = line.Port;
                 string error = "";
                 Assert.True(InfraredSensors.SerialPort(ExampleSession.Link, ref sp, true, ref error), error);
-                InfraredSensors.FindAddress(9, false);
+                Assert.Equal("", InfraredSensors.FindAddress(9, false));
                 Assert.StartsWith("Error in read event", InfraredSensors.serialStatus);
                 Assert.False(InfraredSensors.WriteValue(1, "SPAN", 5));
                 string log = ExampleSession.DeviceLog();

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Relations;
 using System.Relations.DataAccess;
 using System.Relations.SerialSet;
@@ -115,6 +116,34 @@ namespace Relations.Tests
                 Assert.Equal("Stop sent.  Channel A reads 500 08 06 01 20", s.Host.GasStatus.Text);
                 Press(s, "btxExit");
             }
+        }
+
+        [Fact]
+        public void Gas_dialogs_closed_by_their_close_boxes_leave_MiddleModule()
+        {
+            foreach (string name in new[] { "GasDataInput", "RelationsGasDataInput" })
+                using (var s = new ExampleSession(name, name == "GasDataInput" ? "gasmixer.txt" : "gasrelations.txt"))
+                {
+                    s.Show();
+                    Form dialog = (Form)s.Host.Control, picker = null;
+                    using (var timer = new Timer { Interval = 100 })
+                    {
+                        timer.Tick += (o, e) =>
+                        {
+                            picker = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is GasUnitInput || f is RelationsGasUnitInput);
+                            if (picker == null) return;
+                            timer.Stop();
+                            picker.Close();
+                        };
+                        timer.Start();
+                        Press(s, name == "GasDataInput" ? "btxSelectGas" : "btxSampleSetting");
+                    }
+                    dialog.Close();
+                    ExampleSession.Pump(() => false, 100);
+                    var handlers = (Delegate)typeof(MiddleModule).GetField("eventSend", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                    Assert.NotNull(picker);
+                    Assert.DoesNotContain(handlers.GetInvocationList(), d => d.Target == dialog || d.Target == picker);
+                }
         }
 
         [Fact]
