@@ -17,8 +17,8 @@ case "$1" in
   MeterVerification) data=na1100dp.txt; start_mariadb ;;
   *) echo "usage: $0 NAME [DATAFILE]; NAME: GE600 NA1000DII NA1000DIIAll NA1100DP RegisterWriteForm RegistersWriteForm SNNumForm MeterNumForm DensityCali DensityPress DensityTransmitter GasDataInput RelationsGasDataInput MeterVerification" >&2; exit 2 ;;
 esac
-dotnet build "$ROOT/002_SystemRelations/example/RelationsExample.csproj" -nologo -v q
-OUT="$ROOT/002_SystemRelations/example/bin/Debug/net48"
+dotnet build "$ROOT/System.Relations/example/RelationsExample.csproj" -nologo -v q
+OUT="$ROOT/System.Relations/example/bin/Debug/net48"
 setup_native
 make_example_db "$OUT"
 [ -z "$meter" ] || start_device "$ROOT/stubs/device/densitymeter.txt" $meter

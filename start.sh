@@ -3,8 +3,8 @@
 # stand-in on /dev/ttyUSB20.
 set -e
 . "$(dirname "$0")/scripts/common.sh"
-dotnet build "$ROOT/001_Houseware/Houseware.csproj" -nologo -v q
-OUT="$ROOT/001_Houseware/bin/Debug/net48"
+dotnet build "$ROOT/Houseware/Houseware.csproj" -nologo -v q
+OUT="$ROOT/Houseware/bin/Debug/net48"
 setup_native
 make_db "$OUT"
 start_device "$ROOT/stubs/device/meter4gas.txt" /dev/ttyUSB20

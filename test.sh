@@ -13,7 +13,7 @@ setup_native
 rm -f "$OUT/RELATIONSDB.fdb" "$ROUT/RELATIONSDB.fdb" "$ROUT/Lorronix.FDB" "$ROUT/NA1000FC.fdb"
 make_db "$OUT"
 make_example_db "$ROUT"
-make_fdb "$ROUT/NA1000FC.fdb" "$ROOT/002_SystemRelations/db/NA1000FC.sql"
+make_fdb "$ROUT/NA1000FC.fdb" "$ROOT/System.Relations/db/NA1000FC.sql"
 export METER_PORT=${METER_PORT:-/dev/ttyUSB21} EXAMPLE_PORT=${EXAMPLE_PORT:-/dev/ttyUSB25}
 export METER_LOG="$ROOT/bin/device/$(basename "$METER_PORT").log"
 start_device "$ROOT/stubs/device/meter4gas.txt" "$METER_PORT"

@@ -33,7 +33,7 @@ setup_native() {
 # make_db DIR: Houseware's DIR/RELATIONSDB.fdb, and the "Resources\*.png" names that it loads with
 # Windows separators.
 make_db() {
-  make_fdb "$1/RELATIONSDB.fdb" "$ROOT/001_Houseware/db/RELATIONSDB.sql"
+  make_fdb "$1/RELATIONSDB.fdb" "$ROOT/Houseware/db/RELATIONSDB.sql"
   for f in "Switch On" "Switch Off"; do
     cp "$1/Resources/$f.png" "$1/Resources\\$f.png"
   done
@@ -55,9 +55,9 @@ at_exit() {
 }
 
 # start_mariadb: starts the MariaDB server of the MySqlDBOperator jobs on 127.0.0.1:3316 (the
-# ConnectionString of 002_SystemRelations/example/App.config), its data under bin/mariadb, made
+# ConnectionString of System.Relations/example/App.config), its data under bin/mariadb, made
 # on first use with the database and user "relations" (password "relations") and the schema
-# 002_SystemRelations/db/M_P_TESTREPORT.sql; it is stopped when the calling script exits (stop_mariadb).
+# System.Relations/db/M_P_TESTREPORT.sql; it is stopped when the calling script exits (stop_mariadb).
 start_mariadb() {
   local dir="$ROOT/bin/mariadb"
   stop_mariadb
@@ -77,7 +77,7 @@ start_mariadb() {
     echo "CREATE USER IF NOT EXISTS 'relations'@'127.0.0.1' IDENTIFIED BY 'relations';"
     echo "GRANT ALL ON relations.* TO 'relations'@'127.0.0.1';"
     echo "USE relations;"
-    cat "$ROOT/002_SystemRelations/db/M_P_TESTREPORT.sql"; } |
+    cat "$ROOT/System.Relations/db/M_P_TESTREPORT.sql"; } |
     mariadb --no-defaults --socket="$dir/mariadb.sock" -u root
 }
 
@@ -105,6 +105,6 @@ make_fdb() {
 # make_example_db DIR: DIR/RELATIONSDB.fdb (the library's example and its tests) and
 # DIR/Lorronix.FDB (the density instruments' file, opened by that name).
 make_example_db() {
-  make_fdb "$1/RELATIONSDB.fdb" "$ROOT/001_Houseware/db/RELATIONSDB.sql"
-  make_fdb "$1/Lorronix.FDB" "$ROOT/002_SystemRelations/db/Lorronix.sql"
+  make_fdb "$1/RELATIONSDB.fdb" "$ROOT/Houseware/db/RELATIONSDB.sql"
+  make_fdb "$1/Lorronix.FDB" "$ROOT/System.Relations/db/Lorronix.sql"
 }
