@@ -381,8 +381,7 @@ namespace System.Relations.Instrument
             // Returns the time since local midnight in units of 100000 ticks, that is 10 ms.
             // Example: 01:00:00.50 is 36000500 ms, which gives 3600050. The value resets at
             // midnight, so a run that crosses midnight gets times that go backwards.
-            long unixTime = ((nowTime.Ticks - new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).Ticks) / 100000);
-            return unixTime;
+            return (nowTime.Ticks - new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).Ticks) / 100000;
         }
         #endregion
         #region 连接串口处理
