@@ -433,13 +433,13 @@ namespace Houseware
                 gbThreadIsRun = false;
                 Thread.Sleep(300);
 
-                byte station = Convert.ToByte(1);
+                byte station = 1;
                 short[] values = new short[1];
                 values[0] = 1;
 
                 try
                 {
-                    mb.SendFc6(station, Convert.ToUInt16(65), Convert.ToUInt16(69), values);
+                    mb.SendFc6(station, 65, 69, values);
                     Thread.Sleep(300);
                     MessageBoxEx.Show("Air calibration is successful!", "Alert");
                     sblTestTime.Text = mb.modbusStatus + "|";
@@ -466,13 +466,13 @@ namespace Houseware
                 gbThreadIsRun = false;
                 Thread.Sleep(300);
 
-                byte station = Convert.ToByte(1);
+                byte station = 1;
                 short[] values = new short[1];
                 values[0] = 1;
 
                 try
                 {
-                    mb.SendFc6(station, Convert.ToUInt16(65), Convert.ToUInt16(68), values);
+                    mb.SendFc6(station, 65, 68, values);
                     Thread.Sleep(300);
                     MessageBoxEx.Show("The infrared printing is successful!", "Alert");
                     sblTestTime.Text = mb.modbusStatus + "|";

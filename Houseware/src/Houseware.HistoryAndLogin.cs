@@ -77,13 +77,13 @@ namespace Houseware
                     try
                     {
                         //先选择要读的包
-                        mb.SendFc6(Convert.ToByte(1), Convert.ToUInt16(65), Convert.ToUInt16(238), startAddress);
+                        mb.SendFc6(1, 65, 238, startAddress);
                         Thread.Sleep(200);
                         sblTestTime.Text = mb.modbusStatus + "|";
                         if (gbIsRunning)
                         {
                             readValues = copyValues;
-                            mb.SendFc4PGas(Convert.ToByte(1), Convert.ToUInt16(65), Convert.ToUInt16(238), Convert.ToUInt16(70), ref readValues);
+                            mb.SendFc4PGas(1, 65, 238, 70, ref readValues);
                             Thread.Sleep(500);
                             sblTestTime.Text = mb.modbusStatus + "|";
                         }
@@ -332,7 +332,7 @@ namespace Houseware
         {
 
             string vstr = text.Substring(text.IndexOf("/") + 1); short[] tshort; byte[] tt;
-            tshort = new short[4]; tt = new byte[Convert.ToInt32(8)];
+            tshort = new short[4]; tt = new byte[8];
             System.Text.ASCIIEncoding ascii = new System.Text.ASCIIEncoding();
             Common.ConversionStoAscIIX(Convert.ToInt32(vstr.Length), 0, vstr, ref tt);
             int tempint = 0; int j = 0;

@@ -160,13 +160,13 @@ namespace Houseware
             RegValues[4] = Convert.ToInt16(DateTime.Now.Hour);
             RegValues[5] = Convert.ToInt16(DateTime.Now.Minute);
             RegValues[6] = Convert.ToInt16(DateTime.Now.Second);
-            byte m_bySlaveID = Convert.ToByte(1);
+            byte m_bySlaveID = 1;
 
             try
             {
                 // Seven holding registers starting at 41, in this order: year, weekday, month,
                 // day, hour, minute, second.
-                mb.SendFc16(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(41), Convert.ToUInt16(7), RegValues);
+                mb.SendFc16(m_bySlaveID, 65, 41, 7, RegValues);
                 // Success is detected only by this exact status text. Any other text produces no
                 // popup, and the status is still shown in the status bar.
                 if (mb.modbusStatus == "Write successful")
@@ -195,7 +195,7 @@ namespace Houseware
         {
             this.gbThreadIsRun = false;           
             Thread.Sleep(300); 
-            byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
+            byte m_bySlaveID = 1;  //目前暂时是针对单点读取  
             short[] RegValues = new short[1];
             // Register 63 receives 0 when slanguage is "0" and 1 for any other value.
             if (this.slanguage == "0")
@@ -208,7 +208,7 @@ namespace Houseware
             }
             try
             {
-                mb.SendFc6(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(63), RegValues);
+                mb.SendFc6(m_bySlaveID, 65, 63, RegValues);
                 if (mb.modbusStatus == "Write successful")
                 {
                     MessageBoxEx.Show("Has been successfully restored the language settings!", "Alert");
@@ -236,12 +236,12 @@ namespace Houseware
         {
             this.gbThreadIsRun = false;            
             Thread.Sleep(300);
-            byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
+            byte m_bySlaveID = 1;  //目前暂时是针对单点读取  
             short[] RegValues = new short[1];
             RegValues[0] = 1;
             try
             {
-                mb.SendFc6(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(71), RegValues);
+                mb.SendFc6(m_bySlaveID, 65, 71, RegValues);
                 if (mb.modbusStatus == "Write successful")
                 {
                     MessageBoxEx.Show("Has been successfully restored the factory settings!", "Alert");
@@ -267,7 +267,7 @@ namespace Houseware
             this.gbThreadIsRun = false;           
             Thread.Sleep(300);
             string mm = "";
-            byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取
+            byte m_bySlaveID = 1;  //目前暂时是针对单点读取
             try
             {
             // Six registers starting at 57: countdown, a fixed 0, production number, date, version
@@ -296,7 +296,7 @@ namespace Houseware
             {
                 RegValues[5] = Convert.ToInt16(this.tbxProductionBatch.Text);
             }
-                mb.SendFc16(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(57), Convert.ToUInt16(6), RegValues);
+                mb.SendFc16(m_bySlaveID, 65, 57, 6, RegValues);
                 if (mb.modbusStatus == "Write successful")
                 {
                     MessageBoxEx.Show("Set" + mm + "success！", "Alert");
@@ -329,12 +329,12 @@ namespace Houseware
             {
                 this.gbThreadIsRun = false;                
                 Thread.Sleep(300);
-                byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
+                byte m_bySlaveID = 1;  //目前暂时是针对单点读取  
                 short[] RegValues = new short[1];
                 RegValues[0] = 1;
                 try
                 {
-                    mb.SendFc6(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(70), RegValues);
+                    mb.SendFc6(m_bySlaveID, 65, 70, RegValues);
                     if (mb.modbusStatus == "Write successful")
                     {
                         MessageBoxEx.Show("Has been successfully restored to the initial setting!", "Alert");
@@ -381,10 +381,10 @@ namespace Houseware
                 // name sits at registers 80..83, the same block AscIIToString reads back.
                 short[] RegValues = findAscII(ST);
                 string mm = "";
-                byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
+                byte m_bySlaveID = 1;  //目前暂时是针对单点读取  
                 try
                 {
-                    mb.SendFc16(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(80), Convert.ToUInt16(4), RegValues);
+                    mb.SendFc16(m_bySlaveID, 65, 80, 4, RegValues);
                     if (mb.modbusStatus == "Write successful")
                     {
                         MessageBoxEx.Show("Set Aisle0 " + mm + "success！", "Alert");
@@ -419,11 +419,11 @@ namespace Houseware
                 string ST = this.comboBoxExAisle2.SelectedItem.ToString();
                 short[] RegValues = findAscII(ST);
                 string mm = "";
-                byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
+                byte m_bySlaveID = 1;  //目前暂时是针对单点读取  
                 try
                 {
                     // Channel 1's name occupies registers 84..87.
-                    mb.SendFc16(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(84), Convert.ToUInt16(4), RegValues);
+                    mb.SendFc16(m_bySlaveID, 65, 84, 4, RegValues);
                     if (mb.modbusStatus == "Write successful")
                     {
                         MessageBoxEx.Show("Set Aisle1 " + mm + "success！", "Alert");
@@ -456,11 +456,11 @@ namespace Houseware
                 string ST = this.comboBoxExAisle3.SelectedItem.ToString();
                 short[] RegValues = findAscII(ST);
                 string mm = "";
-                byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
+                byte m_bySlaveID = 1;  //目前暂时是针对单点读取  
                 try
                 {
                     // Channel 2's name occupies registers 88..91.
-                    mb.SendFc16(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(88), Convert.ToUInt16(4), RegValues);
+                    mb.SendFc16(m_bySlaveID, 65, 88, 4, RegValues);
                     if (mb.modbusStatus == "Write successful")
                     {
                         MessageBoxEx.Show("Set Aisle2 " + mm + "success！", "Alert");
@@ -493,11 +493,11 @@ namespace Houseware
                 string ST = this.comboBoxExAisle4.SelectedItem.ToString();                
                 short[] RegValues = findAscII(ST);
                 string mm = "";
-                byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
+                byte m_bySlaveID = 1;  //目前暂时是针对单点读取  
                 try
                 {
                     // Channel 3's name occupies registers 92..95.
-                    mb.SendFc16(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(92), Convert.ToUInt16(4), RegValues);
+                    mb.SendFc16(m_bySlaveID, 65, 92, 4, RegValues);
                     if (mb.modbusStatus == "Write successful")
                     {
                         MessageBoxEx.Show("Set Aisle3 " + mm + "success！", "Alert");
@@ -533,10 +533,10 @@ namespace Houseware
                 // which the poll loop reads as channel 0's decimal count.
                 short[] RegValues = { Convert.ToInt16(this.comboBoxExDecimalAisle1.SelectedItem.ToString()) };
                 string mm = "";
-                byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
+                byte m_bySlaveID = 1;  //目前暂时是针对单点读取  
                 try
                 {
-                    mb.SendFc6(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(64), RegValues);
+                    mb.SendFc6(m_bySlaveID, 65, 64, RegValues);
                     if (mb.modbusStatus == "Write successful")
                     {
                         MessageBoxEx.Show("Set Aisle0 " + mm + "success！", "Alert");
@@ -567,11 +567,11 @@ namespace Houseware
                 Thread.Sleep(300);
                 short[] RegValues = { Convert.ToInt16(this.comboBoxExDecimalAisle2.SelectedItem.ToString()) };
                 string mm = "";
-                byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
+                byte m_bySlaveID = 1;  //目前暂时是针对单点读取  
                 try
                 {
                     // Channel 1's decimal count is register 65.
-                    mb.SendFc6(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(65), RegValues);
+                    mb.SendFc6(m_bySlaveID, 65, 65, RegValues);
                     if (mb.modbusStatus == "Write successful")
                     {
                         MessageBoxEx.Show("Set Aisle1 " + mm + "success！", "Alert");
@@ -603,11 +603,11 @@ namespace Houseware
                 Thread.Sleep(300);
                 short[] RegValues ={ Convert.ToInt16(this.comboBoxExDecimalAisle3.SelectedItem.ToString()) };
                 string mm = "";
-                byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
+                byte m_bySlaveID = 1;  //目前暂时是针对单点读取  
                 try
                 {
                     // Channel 2's decimal count is register 66.
-                    mb.SendFc6(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(66), RegValues);
+                    mb.SendFc6(m_bySlaveID, 65, 66, RegValues);
                     if (mb.modbusStatus == "Write successful")
                     {
                         MessageBoxEx.Show("Set Aisle2 " + mm + "success！", "Alert");
@@ -638,11 +638,11 @@ namespace Houseware
                 Thread.Sleep(300);
                 short[] RegValues = { Convert.ToInt16(this.comboBoxExDecimalAisle4.SelectedItem.ToString()) };
                 string mm = "";
-                byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取  
+                byte m_bySlaveID = 1;  //目前暂时是针对单点读取  
                 try
                 {
                     // Channel 3's decimal count is register 67.
-                    mb.SendFc6(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(67), RegValues);
+                    mb.SendFc6(m_bySlaveID, 65, 67, RegValues);
                     if (mb.modbusStatus == "Write successful")
                     {
                         MessageBoxEx.Show("Set Aisle3" + mm + "success！", "Alert");
@@ -671,7 +671,7 @@ namespace Houseware
             this.gbThreadIsRun = false;            
             Thread.Sleep(300);
             string mm = "";
-            byte m_bySlaveID = Convert.ToByte(1);  //目前暂时是针对单点读取
+            byte m_bySlaveID = 1;  //目前暂时是针对单点读取
             try
             {
             short[] RegValues = new short[1];
@@ -682,7 +682,7 @@ namespace Houseware
                 RegValues[0] = Convert.ToInt16(Convert.ToDecimal(this.tBXResponseFactor.Text) * 100);
             }
                 // A single register at 79.
-                mb.SendFc6(m_bySlaveID, Convert.ToUInt16(65), Convert.ToUInt16(79), RegValues);
+                mb.SendFc6(m_bySlaveID, 65, 79, RegValues);
                 if (mb.modbusStatus == "Write successful")
                 {
                     MessageBoxEx.Show("Set" + mm + "success！", "Alert");
@@ -715,7 +715,7 @@ namespace Houseware
         void GasDistributFunc(Object _sample)
         {            
             int sampleIntervals = (int)_sample;
-            Int16[] RegValue = new Int16[Convert.ToInt32(96)];
+            Int16[] RegValue = new Int16[96];
             while (true)
             {
                 // The thread parks here while a write handler holds the line, and continues once
@@ -730,7 +730,7 @@ namespace Houseware
                 {
                     // RegValue is reused every pass. If the read throws, the updates below still
                     // run with the previous pass's values.
-                    mb.SendFc4(Convert.ToByte(1), 65, 0, 96, ref RegValue);
+                    mb.SendFc4(1, 65, 0, 96, ref RegValue);
                     // This sleep sets the sampling period.
                     System.Threading.Thread.Sleep(sampleIntervals);
                     this.sblTestTime.Text = mb.modbusStatus + "|";

@@ -529,7 +529,7 @@ namespace Houseware
             gbThreadIsRun = false;
             Thread.Sleep(300);
 
-            byte meterno = Convert.ToByte(1);
+            byte meterno = 1;
             // The setting is written to the XML file before the device write. The file therefore
             // holds the new value even when SendFc6 throws below.
             XmlOper.WriteXML(configurationpath, "Relations", "PGas-41", xmlele, xmlstring);
@@ -565,7 +565,7 @@ namespace Houseware
             gbThreadIsRun = false;
             Thread.Sleep(300);
 
-            byte meterno = Convert.ToByte(1);
+            byte meterno = 1;
             try
             {
                 this.mb.SendFc6(meterno, Convert.ToUInt16(starthi), Convert.ToUInt16(startlo), cbXvalue);

@@ -159,7 +159,7 @@ namespace Houseware
         private void WritePGasFunc(string xmlele, string xmlstring, ushort starthi, ushort startlo, ushort registers, short[] cbXvalue, string error)
         {
             // The device is addressed as slave 1, the same address para_Load reads from.
-            byte slaveAddress = Convert.ToByte(01);
+            byte slaveAddress = 01;
             try
             {
                 // Sends the function code 16 write. On a timeout status the alert says so; any other
@@ -225,9 +225,9 @@ namespace Houseware
             #region 查询气体报警参数
             // Holds 64 registers read from address 0x4100 onward. Only indices 0x30 to 0x38 are
             // used below.
-            short[] Func3DataGas = new short[(Convert.ToInt32(0x40))];
+            short[] Func3DataGas = new short[0x40];
             // Reads once. If SendFc4 fails, the status is shown and the form closes.
-            if (!mb.SendFc4(Convert.ToByte(1), (ushort)0x41, (ushort)0x00, (ushort)0x40, ref Func3DataGas))
+            if (!mb.SendFc4(1, (ushort)0x41, (ushort)0x00, (ushort)0x40, ref Func3DataGas))
             {
                 MessageBoxEx.Show("Read error: " + mb.modbusStatus, "Alert");
                 this.BeginInvoke(new MethodInvoker(this.Close));

@@ -40,7 +40,7 @@ namespace System.Relations
         {
             // Reads a fixed block of 24 registers starting at 0; the first four hold a timestamp
             // packed one BCD byte per field.
-            UInt16[] data = new UInt16[Convert.ToInt32(24)];
+            UInt16[] data = new UInt16[24];
             UInt16 address = 0; ;
             UInt16 length = 24;
             try
@@ -297,7 +297,7 @@ namespace System.Relations
         {
             // The returned array is never filled, so callers always get {0, 0}. Only the logged
             // exception shows a failure.
-            Int16[] i16Data = new Int16[Convert.ToInt32(2)];
+            Int16[] i16Data = new Int16[2];
 
             //修改数据
 
@@ -328,7 +328,7 @@ namespace System.Relations
         /// <returns></returns>
         public static Int16[] WriteLEDData(UInt16 slaveid, UInt16 data)
         {
-            Int16[] i16Data = new Int16[Convert.ToInt32(2)];
+            Int16[] i16Data = new Int16[2];
 
             //修改数据
 
@@ -356,7 +356,7 @@ namespace System.Relations
         /// <returns></returns>
         public static Int16[] CalibrateSO2Hi(UInt16 slaveid, string scalerAD, string correctGas)
         {
-            Int16[] data = new Int16[Convert.ToInt32(2)];
+            Int16[] data = new Int16[2];
             // Convert.ToInt16 throws on text that is not numeric or is outside Int16. That happens
             // before the try block, so the exception reaches the caller.
             data[0] = Convert.ToInt16(scalerAD);
@@ -387,7 +387,7 @@ namespace System.Relations
         /// <returns></returns>
         public static Int16[] CalibrateSO2Lo(UInt16 slaveid, string scalerAD, string correctGas)
         {
-            Int16[] data = new Int16[Convert.ToInt32(2)];
+            Int16[] data = new Int16[2];
             data[0] = Convert.ToInt16(scalerAD);
             data[1] = Convert.ToInt16(Convert.ToDecimal(correctGas) * 10);
             UInt16 address = 0x0001;
@@ -416,7 +416,7 @@ namespace System.Relations
         /// <returns></returns>
         public static Int16[] CalibrateH2SHi(UInt16 slaveid, string scalerAD, string correctGas)
         {
-            Int16[] data = new Int16[Convert.ToInt32(2)];
+            Int16[] data = new Int16[2];
             data[0] = Convert.ToInt16(scalerAD);
             data[1] = Convert.ToInt16(Convert.ToDecimal(correctGas) * 10);
             // Address 2 selects H2S and address 3 selects CO, while Index keeps the high/low
@@ -445,7 +445,7 @@ namespace System.Relations
         /// <returns></returns>
         public static Int16[] CalibrateH2SLo(UInt16 slaveid, string scalerAD, string correctGas)
         {
-            Int16[] data = new Int16[Convert.ToInt32(2)];
+            Int16[] data = new Int16[2];
             data[0] = Convert.ToInt16(scalerAD);
             data[1] = Convert.ToInt16(Convert.ToDecimal(correctGas) * 10);
             UInt16 address = 0x0002;
@@ -474,7 +474,7 @@ namespace System.Relations
         /// <returns></returns>
         public static Int16[] CalibrateCOHi(UInt16 slaveid, string scalerAD, string correctGas)
         {
-            Int16[] data = new Int16[Convert.ToInt32(2)];
+            Int16[] data = new Int16[2];
             data[0] = Convert.ToInt16(scalerAD);
             data[1] = Convert.ToInt16(Convert.ToDecimal(correctGas) * 10);
             UInt16 address = 0x0003;
@@ -502,7 +502,7 @@ namespace System.Relations
         /// <returns></returns>
         public static Int16[] CalibrateCOLo(UInt16 slaveid, string scalerAD, string correctGas)
         {
-            Int16[] data = new Int16[Convert.ToInt32(2)];
+            Int16[] data = new Int16[2];
             data[0] = Convert.ToInt16(scalerAD);
             data[1] = Convert.ToInt16(Convert.ToDecimal(correctGas) * 10);
             UInt16 address = 0x0003;

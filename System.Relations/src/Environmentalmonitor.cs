@@ -35,7 +35,7 @@ namespace System.Relations
         {
             // On failure this array is returned still all zero, so callers cannot tell a failed
             // read from seven zero readings.
-            short[] readResult = new short[Convert.ToInt32(7)];//读取的数据存储
+            short[] readResult = new short[7];//读取的数据存储
             ushort startAddress = 0x00;//开始地址
             ushort registerAddress = 0x00;
             ushort length = 0x07;//读取数据长度
@@ -78,7 +78,7 @@ namespace System.Relations
 
                 // The unit address is fixed at 0xEA here, unlike Querydata, which takes it as a
                 // parameter.
-                mb.SendFc5(Convert.ToByte(0xEA), startAddress, fsreg, statusvalue, on);
+                mb.SendFc5(0xEA, startAddress, fsreg, statusvalue, on);
 
             }
             catch (Exception ex)
@@ -107,7 +107,7 @@ namespace System.Relations
             try
             {
 
-                mb.SendFc5(Convert.ToByte(0xEA), startAddress, fsreg, statusvalue, on);
+                mb.SendFc5(0xEA, startAddress, fsreg, statusvalue, on);
             }
             catch (Exception ex)
             {

@@ -87,7 +87,7 @@ namespace System.Relations
                 do
                 {
 
-                } while (!mb.SendFc5(Convert.ToByte(235), address, devicenum, status, value));
+                } while (!mb.SendFc5(235, address, devicenum, status, value));
             }
             catch (Exception ex)
             {

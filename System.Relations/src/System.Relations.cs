@@ -39,12 +39,12 @@ namespace System.Relations
         {
             // Seven registers are read from address 0, so the array is sized to match and the call
             // can fill it in place.
-            short[] values = new short[Convert.ToInt32(7)];
+            short[] values = new short[7];
             ushort usAddress1 = 0;
             ushort usNRegs = 7;
             try
             {
-                mb.SendFc3(Convert.ToByte(1), usAddress1, usNRegs, ref values);
+                mb.SendFc3(1, usAddress1, usNRegs, ref values);
                 return values;
             }
             catch (Exception ex)
@@ -58,7 +58,7 @@ namespace System.Relations
         //压缩启动压力
         public static void CompressorSet(UInt16 press)
         {
-            int int_count = Convert.ToInt32(7);
+            int int_count = 7;
             ushort usAddress1 = 0;
             ushort usData = press;
             ushort usAddress2 = 6;
@@ -66,7 +66,7 @@ namespace System.Relations
             {
                 // Register 6 holds the second-stage compressor start pressure, written to slave 1
                 // as a single register.
-                mb.SendFc6(Convert.ToByte(1), usAddress1, usAddress2, usData);
+                mb.SendFc6(1, usAddress1, usAddress2, usData);
             }
             catch (Exception ex)
             {
@@ -77,7 +77,7 @@ namespace System.Relations
         //压缩机启动
         public static void CompressorRun()
         {
-            int int_count = Convert.ToInt32(7);
+            int int_count = 7;
             ushort usAddress1 = 0;
             ushort usData = 1;
             ushort usAddress2 = 5;
@@ -85,7 +85,7 @@ namespace System.Relations
             {
                 // Writing 1 to register 5 starts the compressor and CompressorStop writes 0 to the
                 // same register, so the two share one run flag.
-                mb.SendFc6(Convert.ToByte(1), usAddress1, usAddress2, usData);
+                mb.SendFc6(1, usAddress1, usAddress2, usData);
             }
             catch (Exception ex)
             {
@@ -95,13 +95,13 @@ namespace System.Relations
         //压缩机停止
         public static void CompressorStop()
         {
-            int int_count = Convert.ToInt32(7);
+            int int_count = 7;
             ushort usAddress1 = 0;
             ushort usData = 0;
             ushort usAddress2 = 5;
             try
             {
-                mb.SendFc6(Convert.ToByte(1), usAddress1, usAddress2, usData);
+                mb.SendFc6(1, usAddress1, usAddress2, usData);
             }
             catch (Exception ex)
             {

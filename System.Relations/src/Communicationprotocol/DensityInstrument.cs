@@ -331,8 +331,8 @@ namespace System.Relations.Communicationprotocol
         #region  电磁密度继电器校验状态的设置方法
         public void RelativeContacts(ushort polldata)
         {
-            ushort _slave = Convert.ToUInt16(3);
-            ushort _address = Convert.ToUInt16(1006);
+            ushort _slave = 3;
+            ushort _address = 1006;
 
             try
             {
@@ -346,10 +346,10 @@ namespace System.Relations.Communicationprotocol
 
         public void WriteMistake(ushort polldata)
         {
-            ushort _slave = Convert.ToUInt16(3);
-            ushort _address = Convert.ToUInt16(1007);
-            ushort _slaveLow = Convert.ToUInt16(3);
-            ushort _addressLow = Convert.ToUInt16(1008);
+            ushort _slave = 3;
+            ushort _address = 1007;
+            ushort _slaveLow = 3;
+            ushort _addressLow = 1008;
             try
             {
                 // Shifting a ushort right by 16 always gives 0, so the high register always
@@ -365,8 +365,8 @@ namespace System.Relations.Communicationprotocol
 
         public void DensityConnect(ushort polldata)
         {
-            ushort _slave = Convert.ToUInt16(18);
-            ushort _address = Convert.ToUInt16(4800);
+            ushort _slave = 18;
+            ushort _address = 4800;
             try
             {
                 mb.SendFc6(ibaddress, _slave, _address, polldata);
@@ -379,9 +379,9 @@ namespace System.Relations.Communicationprotocol
 
         public void DensityToMainMenu()
         {
-            ushort _slave = Convert.ToUInt16(0);
-            ushort _address = Convert.ToUInt16(0);
-            ushort _data = Convert.ToUInt16(0);
+            ushort _slave = 0;
+            ushort _address = 0;
+            ushort _data = 0;
             try
             {
                 mb.SendFc6(ibaddress, _slave, _address, _data);
@@ -396,9 +396,9 @@ namespace System.Relations.Communicationprotocol
         {
             // A failed read is logged and returns this zero-filled array, so callers cannot tell a
             // failure from real zero values.
-            ushort[] retplol = new ushort[Convert.ToInt32(9)];
-            ushort _address = Convert.ToUInt16(0);
-            ushort _len = Convert.ToUInt16(9);
+            ushort[] retplol = new ushort[9];
+            ushort _address = 0;
+            ushort _len = 9;
             try
             {
                 mb.SendFc3(ibaddress, _address, _len, ref retplol);
@@ -533,7 +533,7 @@ namespace System.Relations.Communicationprotocol
             try
             {
                 // Always writes 40 registers starting at 4807, whatever the length of polldata.
-                mb.SendFc16(ibaddress, _slave, _address, Convert.ToUInt16(40), polldata);
+                mb.SendFc16(ibaddress, _slave, _address, 40, polldata);
             }
             catch (Exception except)
             {
@@ -548,7 +548,7 @@ namespace System.Relations.Communicationprotocol
             ushort[] data = { 1, 1 };
             try
             {
-                mb.SendFc16(ibaddress, _slave, _address, Convert.ToUInt16(2), data);
+                mb.SendFc16(ibaddress, _slave, _address, 2, data);
             }
             catch (Exception except)
             {
@@ -558,7 +558,7 @@ namespace System.Relations.Communicationprotocol
 
         public ushort[] DensityRelayParaSet()
         {
-            ushort[] retplol = new ushort[Convert.ToInt32(51)];
+            ushort[] retplol = new ushort[51];
             ushort _address = 4800;
             ushort _len = 51;
             try
@@ -576,7 +576,7 @@ namespace System.Relations.Communicationprotocol
 
         public ushort[] DensityRelayVerify()
         {
-            ushort[] retplol = new ushort[Convert.ToInt32(30)];
+            ushort[] retplol = new ushort[30];
             ushort _address = 1100;
             ushort _len = 30;
             try
@@ -638,7 +638,7 @@ namespace System.Relations.Communicationprotocol
 
             try
             {
-                mb.SendFc16(ibaddress, _slave, _address, Convert.ToUInt16(3), _data);
+                mb.SendFc16(ibaddress, _slave, _address, 3, _data);
             }
             catch (Exception except)
             {
@@ -729,7 +729,7 @@ namespace System.Relations.Communicationprotocol
 
         public ushort[] DensityTransmitterParaSet()
         {
-            ushort[] retplol = new ushort[Convert.ToInt32(5)];
+            ushort[] retplol = new ushort[5];
             ushort _address = 2000;
             ushort _len = 5;
             try
@@ -747,7 +747,7 @@ namespace System.Relations.Communicationprotocol
 
         public ushort[] DensityTransmitterVerify()
         {
-            ushort[] retplol = new ushort[Convert.ToInt32(6)];
+            ushort[] retplol = new ushort[6];
             ushort _address = 2100;
             ushort _len = 6;
             try
@@ -885,7 +885,7 @@ namespace System.Relations.Communicationprotocol
 
         public ushort[] DensityPressParaRead()
         {
-            ushort[] retplol = new ushort[Convert.ToInt32(2)];
+            ushort[] retplol = new ushort[2];
             ushort _address = 3000;
             ushort _len = 2;
             try
@@ -917,7 +917,7 @@ namespace System.Relations.Communicationprotocol
 
         public ushort[] DensityPressVerify()
         {
-            ushort[] retplol = new ushort[Convert.ToInt32(4)];
+            ushort[] retplol = new ushort[4];
             ushort _address = 3100;
             ushort _len = 4;
             try

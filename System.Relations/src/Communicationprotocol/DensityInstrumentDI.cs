@@ -25,8 +25,8 @@ namespace System.Relations.Communicationprotocol
         }
         public void MechanicalAndElectronic(ushort polldata)
         {
-            ushort _slave = Convert.ToUInt16(3);
-            ushort _address = Convert.ToUInt16(1000);
+            ushort _slave = 3;
+            ushort _address = 1000;
 
             try
             {
@@ -40,14 +40,14 @@ namespace System.Relations.Communicationprotocol
 
         public void DisplayDI(ushort[] polldata)
         {
-            ushort _slave = Convert.ToUInt16(3);
-            ushort _address = Convert.ToUInt16(1001);
+            ushort _slave = 3;
+            ushort _address = 1001;
 
             try
             {
                 // Always writes 4 registers starting at 1001, so polldata should hold at least 4
                 // values.
-                mb.SendFc16(ibaddress, _slave, _address, Convert.ToUInt16(4), polldata);
+                mb.SendFc16(ibaddress, _slave, _address, 4, polldata);
             }
             catch (Exception except)
             {
@@ -58,7 +58,7 @@ namespace System.Relations.Communicationprotocol
         public void MechanicalVerify(long timespan)
         {
             ushort _slave = 0;
-            ushort _address = Convert.ToUInt16(0);
+            ushort _address = 0;
             uint[] _data = new uint[3];
 
             // Convert.ToUInt32 throws OverflowException for a negative timespan, or one that does
@@ -69,7 +69,7 @@ namespace System.Relations.Communicationprotocol
 
             try
             {
-                mb.SendFc16(ibaddress, _slave, _address, Convert.ToUInt16(3), _data);
+                mb.SendFc16(ibaddress, _slave, _address, 3, _data);
             }
             catch (Exception except)
             {
@@ -83,9 +83,9 @@ namespace System.Relations.Communicationprotocol
         /// </summary>
         public ushort[] MechanicalStatus(byte baddress)
         {
-            ushort[] retplol = new ushort[Convert.ToInt32(11)];
-            ushort _address = Convert.ToUInt16(99);
-            ushort _len = Convert.ToUInt16(11);
+            ushort[] retplol = new ushort[11];
+            ushort _address = 99;
+            ushort _len = 11;
             try
             {
                 mb.SendFc3(baddress, _address, _len, ref retplol);
@@ -105,10 +105,10 @@ namespace System.Relations.Communicationprotocol
         /// </summary>
         public ushort[] ElectronicStatus(byte baddress)
         {
-            ushort[] retplol = new ushort[Convert.ToInt32(6)];
-            ushort adr = Convert.ToUInt16(0);
-            ushort addr_ = Convert.ToUInt16(64);
-            ushort len_ = Convert.ToUInt16(6);
+            ushort[] retplol = new ushort[6];
+            ushort adr = 0;
+            ushort addr_ = 64;
+            ushort len_ = 6;
             try
             {
 
