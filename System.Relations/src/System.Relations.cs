@@ -58,7 +58,6 @@ namespace System.Relations
         //压缩启动压力
         public static void CompressorSet(UInt16 press)
         {
-            int int_count = 7;
             ushort usAddress1 = 0;
             ushort usData = press;
             ushort usAddress2 = 6;
@@ -77,7 +76,6 @@ namespace System.Relations
         //压缩机启动
         public static void CompressorRun()
         {
-            int int_count = 7;
             ushort usAddress1 = 0;
             ushort usData = 1;
             ushort usAddress2 = 5;
@@ -95,7 +93,6 @@ namespace System.Relations
         //压缩机停止
         public static void CompressorStop()
         {
-            int int_count = 7;
             ushort usAddress1 = 0;
             ushort usData = 0;
             ushort usAddress2 = 5;
