@@ -193,7 +193,7 @@ namespace System.Relations
             if ((e.KeyChar < '0') || (e.KeyChar > '9'))
             {
                 //控制键(e.KeyChar)
-                if ((e.KeyChar != 8))
+                if ((e.KeyChar != (char)Keys.Back))
                 {
 
 
@@ -305,10 +305,10 @@ namespace System.Relations
 
             if ((e.KeyChar < '0') || (e.KeyChar > '9'))//0-9之外的数处理
             {
-                if ((e.KeyChar != 8) && (e.KeyChar != '-') && (e.KeyChar != '.'))
+                if ((e.KeyChar != (char)Keys.Back) && (e.KeyChar != '-') && (e.KeyChar != '.'))
                 {
-                    // Enter (13) is left unhandled so the form can still act on it.
-                    if (e.KeyChar == 13) return;
+                    // Enter is left unhandled so the form can still act on it.
+                    if (e.KeyChar == (char)Keys.Enter) return;
                     e.Handled = true;
                 }
             }

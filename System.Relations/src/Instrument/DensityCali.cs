@@ -973,7 +973,7 @@ namespace System.Relations.Instrument
         private void tBXTemperatureSet_KeyPress(object sender, KeyPressEventArgs e)
         {
             Common.TextControl(sender, e);
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // Temperature is sent in hundredths. Example: 20.5 becomes 2050. A negative
                 // temperature or a value above 655.35 throws, and the error is logged.
@@ -1013,7 +1013,7 @@ namespace System.Relations.Instrument
         private void tBXDeviation_KeyPress(object sender, KeyPressEventArgs e)
         {
             Common.TextControl(sender, e);
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // Tolerance is sent in MPa×10000. Example: 0.02 becomes 200.
                 try
@@ -1053,7 +1053,7 @@ namespace System.Relations.Instrument
         private void tBXCalibrationMember_KeyPress(object sender, KeyPressEventArgs e)
         {
             Common.TextControl(sender, e);
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // The inspector number is parsed as hex into 16 bits. Text longer than four hex
                 // digits overflows and throws, though the box allows 8.
@@ -1080,7 +1080,7 @@ namespace System.Relations.Instrument
         private void tBXCalibrationNumber_KeyPress(object sender, KeyPressEventArgs e)
         {
             Common.TextControl(sender, e);
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 uint tempcalibrationnumber = Convert.ToUInt32(tBXCalibrationNumber.Text, 16);
                 DI.DensityRelayWriteCalibrationNumber(tempcalibrationnumber);

@@ -563,8 +563,8 @@ namespace System.Relations.Instrument
         private void tBXPressSetValue_KeyPress(object sender, KeyPressEventArgs e)
         {
             Common.TextControl(sender, e);
-            // Key 13 is Enter; it commits the set point without leaving the box.
-            if (e.KeyChar == 13)
+            // Enter commits the set point without leaving the box.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // Scaled by 10000 to the device's fixed-point form. Example: 1.5 gives 15000.
                 // Convert.ToUInt16 rounds the result and throws OverflowException above 65535, so

@@ -359,7 +359,7 @@ namespace System.Relations.UC
 		/// <param name="e"></param>
 		public void tBXNewSN_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == 13)
+			if (e.KeyChar == (char)System.Windows.Forms.Keys.Enter)
 			{
 				btXWrite.PerformClick();
 			}

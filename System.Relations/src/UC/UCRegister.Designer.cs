@@ -154,7 +154,7 @@ namespace System.Relations.UC
 			if (bkeypress)
 			{
 				Common.TextControl(sender, e, "None", true);
-				if (e.KeyChar == 13)
+				if (e.KeyChar == (char)System.Windows.Forms.Keys.Enter)
 				{
 					MiddleModule.SendMessage(this, svalue);
 				}
