@@ -20,7 +20,7 @@ namespace Houseware
         /// grids, labels, buttons and charts on the UI thread.
         /// </summary>
         private delegate void MyInvokeGridView(DataGridView dgv, Int16[] values);
-        private delegate void MyInvokeLableBox(Int16[] values);
+        private delegate void MyInvokeLabelBox(Int16[] values);
         private delegate void MyInvokeButtonItem(ButtonX dtX, bool value);
         private delegate void MyInvokePara(DevComponents.DotNetBar.LabelX lbx, Int16[] value);
         /// <summary>

@@ -113,7 +113,7 @@ namespace Houseware
         /// Uses registers 32..39 as concentration/raw pairs, one pair per channel. Only the
         /// concentration in each pair is scaled; the raw sample value is shown as it is.
         /// </summary>
-        private void UpdateLableBox(short[] values)
+        private void UpdateLabelBox(short[] values)
         {
             lbXO2.Text = slanguage == "0" ? AscIIToString("", "0", values) + "浓度值" : AscIIToString("", "0", values) + " Levels";
             lbXO2Value.Text = Convert.ToString(Convert.ToDouble(values[32]) / dev1);

@@ -104,7 +104,7 @@ namespace Houseware
                         bool a = (bool)obj;
                         break;
                     }
-                    MyInvokeHistory myInvokeHistory = new MyInvokeHistory(UpdateHistroy);
+                    MyInvokeHistory myInvokeHistory = new MyInvokeHistory(UpdateHistory);
                     this.dGVXHistory.Invoke(myInvokeHistory, new object[3] { this.dGVXHistory, readValues, i });
                     this.btXReadHistory.Invoke(myDelegateInvokeButtonItem, new object[2] { this.btXReadHistory, true });
                     Thread.Sleep(50);
@@ -119,7 +119,7 @@ namespace Houseware
             }
         }
 
-        bool UpdateHistroy(DataGridView dGVx, short[] values, int row)
+        bool UpdateHistory(DataGridView dGVx, short[] values, int row)
         {
             int newRow; DateTime time; string strDate, strTime;
             //时间

@@ -746,9 +746,9 @@ namespace Houseware
                     this.dGVXCorrect.Invoke(Myinvokept1, new object[] { this.dGVXCorrect, RegValue });
 
 
-                    #region 更新LableBox
-                    MyInvokeLableBox MyinvokeLableBox = new MyInvokeLableBox(UpdateLableBox);
-                    this.lbXO2Value.Invoke(MyinvokeLableBox, new object[] { RegValue });
+                    #region 更新LabelBox
+                    MyInvokeLabelBox MyinvokeLabelBox = new MyInvokeLabelBox(UpdateLabelBox);
+                    this.lbXO2Value.Invoke(MyinvokeLabelBox, new object[] { RegValue });
                     #endregion
                     #region 绘制曲线图
                     // Registers 64..67 hold each channel's decimal count. A count of 1 gives a

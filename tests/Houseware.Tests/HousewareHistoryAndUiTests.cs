@@ -98,7 +98,7 @@ namespace Houseware.Tests
             {
                 CoverStandInDates(s);
                 short[] empty = Enumerable.Repeat((short)255, 100).ToArray();
-                Assert.False((bool)s.Call("UpdateHistroy", Grid(s), empty, 1));
+                Assert.False((bool)s.Call("UpdateHistory", Grid(s), empty, 1));
                 Assert.Empty(Rows(s));
             }
         }

@@ -59,7 +59,7 @@ namespace System.Relations.Instrument
         System.Collections.ArrayList ALtimespan = new System.Collections.ArrayList(3072);
 
         private delegate void MyInvokeDataGridView(int columnindex, UInt16[] values);
-        private delegate void MyInvokeLableBox(UInt16[] values);
+        private delegate void MyInvokeLabelBox(UInt16[] values);
 
         public DensityCali()
         {
@@ -215,7 +215,7 @@ namespace System.Relations.Instrument
                         if (iuTheVerifies == 0 || iuTheVerifies == 1)
                         {
                             values = DI.DensityRelayParaSet();
-                            MyInvokeLableBox d = new MyInvokeLableBox(UpdateCalibrationStationSet);
+                            MyInvokeLabelBox d = new MyInvokeLabelBox(UpdateCalibrationStationSet);
                             this.wizardCalibrationStationSet.Invoke(d, new object[] { values });
                             // A switch change made on the UI is written only when the thread is in
                             // setup state. Until then it stays pending in these flags.
@@ -238,7 +238,7 @@ namespace System.Relations.Instrument
                         else if (iuTheVerifies == 2)
                         {
                             values = DI.DensityRelayVerify();
-                            MyInvokeLableBox d = new MyInvokeLableBox(UpdateCalibrationVerify);
+                            MyInvokeLabelBox d = new MyInvokeLabelBox(UpdateCalibrationVerify);
                             this.wizardCalibrationVerify.Invoke(d, new object[] { values });
                             // Meter polling runs only while the tester is verifying.
                             this.ibSerialComMeter = false;
@@ -329,8 +329,8 @@ namespace System.Relations.Instrument
                         // which is state 2. The flag stays set until that happens.
                         if (iuTheVerifies == 2)
                         {
-                            DIdi.MechanicalVerify(getTimeSpame());
-                            DI.DensityRelayVerifyTime(getTimeSpame());
+                            DIdi.MechanicalVerify(getTimeSpan());
+                            DI.DensityRelayVerifyTime(getTimeSpan());
                             System.Threading.Thread.Sleep(1000);
                             ibDensityZero = false;
                         }
@@ -375,7 +375,7 @@ namespace System.Relations.Instrument
         /// 获取系统时间
         /// </summary>
         /// <returns></returns>
-        private long getTimeSpame()
+        private long getTimeSpan()
         {
             DateTime nowTime = DateTime.Now;
             // Returns the time since local midnight in units of 100000 ticks, that is 10 ms.
@@ -781,8 +781,8 @@ namespace System.Relations.Instrument
             }
             // Both instruments get the same time base, so that switching times line up with the
             // logged samples.
-            DIdi.MechanicalVerify(getTimeSpame());
-            DI.DensityRelayVerifyTime(getTimeSpame());
+            DIdi.MechanicalVerify(getTimeSpan());
+            DI.DensityRelayVerifyTime(getTimeSpan());
             //初始化数据
             ALPress.Clear();
             ALDensity.Clear();

@@ -146,7 +146,7 @@ namespace System.Relations.Instrument
             autoResetMeter.Set();
         }
         private delegate void MyInvokeDataGridView(int columnindex, ushort[] values);
-        private delegate void MyInvokeLableBox(ushort[] values);
+        private delegate void MyInvokeLabelBox(ushort[] values);
         /// <summary>
         /// 设置列头和行头
         /// </summary>
@@ -446,13 +446,13 @@ namespace System.Relations.Instrument
                         if (iuTheVerifies == 0 || iuTheVerifies == 1)
                         {
                             values = DI.DensityPressParaRead();
-                            MyInvokeLableBox di1 = new MyInvokeLableBox(UpdateCalibrationStationSet);
+                            MyInvokeLabelBox di1 = new MyInvokeLabelBox(UpdateCalibrationStationSet);
                             this.wizardCalibrationStationSet.Invoke(di1, new object[] { values });
                         }
                         else if (iuTheVerifies == 2)
                         {
                             values = DI.DensityPressVerify();
-                            MyInvokeLableBox di2 = new MyInvokeLableBox(UpdateCalibrationVerify);
+                            MyInvokeLabelBox di2 = new MyInvokeLabelBox(UpdateCalibrationVerify);
                             this.wizardCalibrationVerify.Invoke(di2, new object[] { values });
                         }
                     }
@@ -499,7 +499,7 @@ namespace System.Relations.Instrument
         /// Time since local midnight in units of 10 ms (ticks / 100000). Example: 00:00:01 gives
         /// 100.
         /// </summary>
-        private long getTimeSpame()
+        private long getTimeSpan()
         {
             DateTime nowTimei = DateTime.Now;
             DateTime ONTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);

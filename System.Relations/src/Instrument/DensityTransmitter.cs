@@ -418,7 +418,7 @@ namespace System.Relations.Instrument
                         if (iuTheVerifies == 0 || iuTheVerifies == 1)
                         {
                             Values = DI.DensityTransmitterParaSet();
-                            MyInvokeLableBox My = new MyInvokeLableBox(this.UpdateCalibrationStationSet);
+                            MyInvokeLabelBox My = new MyInvokeLabelBox(this.UpdateCalibrationStationSet);
                             this.wizardCalibrationStationSet.Invoke(My, Values);
                             // A temperature-mode toggle is sent from this thread rather than from
                             // the click handler, so that it goes out between polls. The flag is
@@ -434,7 +434,7 @@ namespace System.Relations.Instrument
                         else if (iuTheVerifies == 2)
                         {
                             Values = DI.DensityTransmitterVerify();
-                            MyInvokeLableBox My = new MyInvokeLableBox(this.UpdateCalibrationVerify);
+                            MyInvokeLabelBox My = new MyInvokeLabelBox(this.UpdateCalibrationVerify);
                             this.wizardCalibrationVerify.Invoke(My, Values);
                         }
                     }
@@ -448,7 +448,7 @@ namespace System.Relations.Instrument
             }
         }
 
-        private delegate void MyInvokeLableBox(ushort[] values);
+        private delegate void MyInvokeLabelBox(ushort[] values);
         #region 密度变送器
         #region 密度变送器
         /// <summary>
@@ -507,7 +507,7 @@ namespace System.Relations.Instrument
         /// This returns time since local midnight in units of 100000 ticks, which is 10 ms. For
         /// example, 01:00:00 gives 360000.
         /// </summary>
-        private long getTimeSpame()
+        private long getTimeSpan()
         {
             DateTime Dt = DateTime.Now;
             DateTime Dtold = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
