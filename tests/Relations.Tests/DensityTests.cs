@@ -146,7 +146,7 @@ namespace Relations.Tests
                 {
                     foreach (int x in new[] { 532, 532, 704 })    // 下一步, 下一步 (verifying), then 返回
                     {
-                        Thread.Sleep(x == 704 ? 8000 : 3000);
+                        Thread.Sleep(x == 704 ? 8000 : 5000);   // the example's start and each page change take a few seconds
                         Process.Start("xdotool", "search --sync --name \"System.Relations DensityCali\" mousemove --window %1 " + x + " 415 click 1").WaitForExit();
                     }
                     Assert.Contains("RX 01 10 12 C0 00 02", ExampleSession.DeviceLog());
