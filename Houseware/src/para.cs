@@ -164,15 +164,16 @@ namespace Houseware
             {
                 // Sends the function code 16 write. On a timeout status the alert says so; any other
                 // failure status is shown to the user and the write is not repeated.
-                while (mb.SendFc16(slaveAddress, Convert.ToUInt16(starthi), Convert.ToUInt16(startlo), registers, cbXvalue) == false)
+                if (mb.SendFc16(slaveAddress, starthi, startlo, registers, cbXvalue) == false)
                 {
                     if (mb.modbusStatus == "Error in write event: timeout.")
                     {
                         MessageBoxEx.Show("Timeout", "Alert");
-                        break;
                     }
-                    MessageBoxEx.Show("Set" + error + "error: " + mb.modbusStatus, "Alert");
-                    break;
+                    else
+                    {
+                        MessageBoxEx.Show("Set" + error + "error: " + mb.modbusStatus, "Alert");
+                    }
                 }
             }
             catch (Exception ex)
