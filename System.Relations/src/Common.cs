@@ -314,6 +314,26 @@ namespace System.Relations
             }
         }
         /// <summary>
+        /// A set point typed in a box, scaled to the word the device takes: 20.5 with scale 100
+        /// gives 2050. Text that does not parse, or a value that does not fit 0 to 65535, is
+        /// logged as a warning and gives false, so the caller sends nothing.
+        /// </summary>
+        public static bool ScaledSetPoint(string text, decimal scale, out ushort value)
+        {
+            value = 0;
+            try
+            {
+                value = Convert.ToUInt16(Convert.ToDecimal(text) * scale);
+                return true;
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                LogManager.WriteLog(LogFile.Warning, ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
         /// 控件选择方式
         /// </summary>
         /// <param name="sender">发出控件</param>

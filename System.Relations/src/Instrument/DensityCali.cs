@@ -977,14 +977,10 @@ namespace System.Relations.Instrument
             {
                 // Temperature is sent in hundredths. Example: 20.5 becomes 2050. A negative
                 // temperature or a value above 655.35 throws, and the error is logged.
-                try
+                UInt16 temptempters;
+                if (Common.ScaledSetPoint(tBXTemperatureSet.Text, 100, out temptempters))
                 {
-                    UInt16 temptempters = Convert.ToUInt16(Convert.ToDecimal(tBXTemperatureSet.Text) * 100);
                     DI.DensityRelayWriteTemperature(temptempters);
-                }
-                catch (Exception ex)
-                {
-                    LogManager.WriteLog(LogFile.Warning, ex.Message);
                 }
                 this.ibSerialComDensity = false;
                 autoResetDensity.Set();
@@ -998,14 +994,10 @@ namespace System.Relations.Instrument
         private void tBXTemperatureSet_Leave(object sender, EventArgs e)
         {
             this.tBXTemperatureSet.Text = (string.IsNullOrEmpty(tBXTemperatureSet.Text)) ? "0" : this.tBXTemperatureSet.Text;
-            try
+            UInt16 temptempters;
+            if (Common.ScaledSetPoint(tBXTemperatureSet.Text, 100, out temptempters))
             {
-                UInt16 temptempters = Convert.ToUInt16(Convert.ToDecimal(tBXTemperatureSet.Text) * 100);
                 DI.DensityRelayWriteTemperature(temptempters);
-            }
-            catch (Exception ex)
-            {
-                LogManager.WriteLog(LogFile.Warning, ex.Message);
             }
             this.ibSerialComDensity = false;
             autoResetDensity.Set();
@@ -1016,14 +1008,10 @@ namespace System.Relations.Instrument
             if (e.KeyChar == (char)Keys.Enter)
             {
                 // Tolerance is sent in MPa×10000. Example: 0.02 becomes 200.
-                try
+                UInt16 tempdeviation;
+                if (Common.ScaledSetPoint(tBXDeviation.Text, 10000, out tempdeviation))
                 {
-                    UInt16 tempdeviation = Convert.ToUInt16(Convert.ToDecimal(tBXDeviation.Text) * 10000);
                     DI.WriteMistake(tempdeviation);
-                }
-                catch (Exception ex)
-                {
-                    LogManager.WriteLog(LogFile.Warning, ex.Message);
                 }
                 this.ibSerialComDensity = false;
                 autoResetDensity.Set();
@@ -1037,14 +1025,10 @@ namespace System.Relations.Instrument
         private void tBXDeviation_Leave(object sender, EventArgs e)
         {
             this.tBXDeviation.Text = (string.IsNullOrEmpty(tBXDeviation.Text)) ? "0" : this.tBXDeviation.Text;
-            try
+            UInt16 tempdeviation;
+            if (Common.ScaledSetPoint(tBXDeviation.Text, 10000, out tempdeviation))
             {
-                UInt16 tempdeviation = Convert.ToUInt16(Convert.ToDecimal(tBXDeviation.Text) * 10000);
                 DI.WriteMistake(tempdeviation);
-            }
-            catch (Exception ex)
-            {
-                LogManager.WriteLog(LogFile.Warning, ex.Message);
             }
             this.ibSerialComDensity = false;
             autoResetDensity.Set();

@@ -569,18 +569,10 @@ namespace System.Relations.Instrument
                 // Scaled by 10000 to the device's fixed-point form. Example: 1.5 gives 15000.
                 // Convert.ToUInt16 rounds the result and throws OverflowException above 65535, so
                 // entries over 6.5535 cannot be sent.
-                try
+                ushort uA;
+                if (Common.ScaledSetPoint(this.tBXPressSetValue.Text, 10000, out uA))
                 {
-                    ushort uA = Convert.ToUInt16(Convert.ToDecimal(this.tBXPressSetValue.Text) * 10000);
                     DI.DensityPressSet(uA);
-                }
-                catch (FormatException ex)
-                {
-                    LogManager.WriteLog(LogFile.Warning, ex.Message);
-                }
-                catch (OverflowException ex)
-                {
-                    LogManager.WriteLog(LogFile.Warning, ex.Message);
                 }
                 ibDensityComStatus = false;
                 autoResetDensity.Set();
@@ -597,18 +589,10 @@ namespace System.Relations.Instrument
         {
             // An empty box is treated as 0 so the decimal conversion has text to parse.
             this.tBXPressSetValue.Text = String.IsNullOrEmpty(this.tBXPressSetValue.Text) ? "0" : this.tBXPressSetValue.Text;
-            try
+            ushort uA;
+            if (Common.ScaledSetPoint(this.tBXPressSetValue.Text, 10000, out uA))
             {
-                ushort uA = Convert.ToUInt16(Convert.ToDecimal(this.tBXPressSetValue.Text) * 10000);
                 DI.DensityPressSet(uA);
-            }
-            catch (FormatException ex)
-            {
-                LogManager.WriteLog(LogFile.Warning, ex.Message);
-            }
-            catch (OverflowException ex)
-            {
-                LogManager.WriteLog(LogFile.Warning, ex.Message);
             }
             ibDensityComStatus = false;
             autoResetDensity.Set();

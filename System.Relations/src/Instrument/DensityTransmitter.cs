@@ -582,14 +582,10 @@ namespace System.Relations.Instrument
                 // negative values, for values above 655.35, and for text that does not parse; the
                 // error is logged and nothing is sent. The ushort conversion rounds, and any
                 // remainder after two decimals is dropped by rounding.
-                try
+                ushort hintTemperatureSet;
+                if (Common.ScaledSetPoint(this.tBXTemperatureSet.Text, 100, out hintTemperatureSet))
                 {
-                    ushort hintTemperatureSet = Convert.ToUInt16(Convert.ToDecimal(this.tBXTemperatureSet.Text) * 100);
                     DI.DensityTransmitterTemp(hintTemperatureSet);
-                }
-                catch (Exception ex)
-                {
-                    LogManager.WriteLog(LogFile.Warning, ex.Message);
                 }
                 ibDensityComStatus = false;
                 autoResetDensity.Set();
@@ -609,14 +605,10 @@ namespace System.Relations.Instrument
         {
             // An empty box is treated as "0", so leaving the box empty sends 0 to the device.
             this.tBXTemperatureSet.Text = string.IsNullOrEmpty(this.tBXTemperatureSet.Text) ? "0" : this.tBXTemperatureSet.Text;
-            try
+            ushort hintTemperatureSet;
+            if (Common.ScaledSetPoint(this.tBXTemperatureSet.Text, 100, out hintTemperatureSet))
             {
-                ushort hintTemperatureSet = Convert.ToUInt16(Convert.ToDecimal(this.tBXTemperatureSet.Text) * 100);
                 DI.DensityTransmitterTemp(hintTemperatureSet);
-            }
-            catch (Exception ex)
-            {
-                LogManager.WriteLog(LogFile.Warning, ex.Message);
             }
             ibDensityComStatus = false;
             autoResetDensity.Set();
@@ -629,14 +621,10 @@ namespace System.Relations.Instrument
             {
                 // P20 is sent in ten-thousandths, so 0.6 gives 6000. The ushort range caps input
                 // at 6.5535; anything above throws, and the error is logged.
-                try
+                ushort Deviation;
+                if (Common.ScaledSetPoint(this.tBXDeviation.Text, 10000, out Deviation))
                 {
-                    ushort Deviation = Convert.ToUInt16(Convert.ToDecimal(this.tBXDeviation.Text) * 10000);
                     DI.DensityTransmitterP20(Deviation);
-                }
-                catch (Exception ex)
-                {
-                    LogManager.WriteLog(LogFile.Warning, ex.Message);
                 }
                 ibDensityComStatus = false;
                 autoResetDensity.Set();
@@ -652,14 +640,10 @@ namespace System.Relations.Instrument
         private void tBXDeviation_Leave(object sender, EventArgs e)
         {
             this.tBXDeviation.Text = string.IsNullOrEmpty(this.tBXDeviation.Text) ? "0" : this.tBXDeviation.Text;
-            try
+            ushort Deviation;
+            if (Common.ScaledSetPoint(this.tBXDeviation.Text, 10000, out Deviation))
             {
-                ushort Deviation = Convert.ToUInt16(Convert.ToDecimal(this.tBXDeviation.Text) * 10000);
                 DI.DensityTransmitterP20(Deviation);
-            }
-            catch (Exception ex)
-            {
-                LogManager.WriteLog(LogFile.Warning, ex.Message);
             }
             ibDensityComStatus = false;
             autoResetDensity.Set();
