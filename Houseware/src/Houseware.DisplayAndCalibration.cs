@@ -503,21 +503,27 @@ namespace Houseware
                 {
                     //将采样值换算
                     int dev = 0;
-                    if (e.RowIndex == 1)
+                    if (e.RowIndex == 0)
                     {
                         dev = dev1;
                     }
-                    if (e.RowIndex == 2)
+                    if (e.RowIndex == 1)
                     {
                         dev = dev2;
                     }
-                    if (e.RowIndex == 3)
+                    if (e.RowIndex == 2)
                     {
                         dev = dev3;
                     }
-                    if (e.RowIndex == 4)
+                    if (e.RowIndex == 3)
                     {
                         dev = dev4;
+                    }
+                    // Columns 2 and 4 are shown unscaled (UpdateDataGridView), so they are sent as
+                    // entered.
+                    if (e.ColumnIndex == 2 || e.ColumnIndex == 4)
+                    {
+                        dev = 1;
                     }
                     // Scales the displayed value back to the raw register value. For example, 20.9
                     // with a divisor of 10 is sent as 209. A result outside the short range
@@ -586,14 +592,23 @@ namespace Houseware
 
                     // Columns 2 and 4 are written exactly as entered, matching how
                     // UpdateDataGridView shows those cells unscaled. Other columns are multiplied
-                    // by the channel divisor.
-                    if (dGVXCorrect.CurrentCell.ColumnIndex == 2 || dGVXCorrect.CurrentCell.ColumnIndex == 4)
+                    // by the channel divisor. A result outside the short range is refused with the
+                    // invalid-data message.
+                    try
                     {
-                        values[0] = Convert.ToInt16(Convert.ToDouble(dGVXCorrect.Rows[dGVXCorrect.CurrentCell.RowIndex].Cells[dGVXCorrect.CurrentCell.ColumnIndex].EditedFormattedValue));
+                        if (dGVXCorrect.CurrentCell.ColumnIndex == 2 || dGVXCorrect.CurrentCell.ColumnIndex == 4)
+                        {
+                            values[0] = Convert.ToInt16(Convert.ToDouble(dGVXCorrect.Rows[dGVXCorrect.CurrentCell.RowIndex].Cells[dGVXCorrect.CurrentCell.ColumnIndex].EditedFormattedValue));
+                        }
+                        else
+                        {
+                            values[0] = Convert.ToInt16(d);
+                        }
                     }
-                    else
+                    catch (OverflowException)
                     {
-                        values[0] = Convert.ToInt16(d);
+                        MessageBoxEx.Show("Illegal data, please enter numbers.", "Alert");
+                        return;
                     }
                     WritePGasFunc(Convert.ToUInt16(65), Convert.ToUInt16(array[dGVXCorrect.CurrentCell.RowIndex, dGVXCorrect.CurrentCell.ColumnIndex]), values, (dGVXCorrect.Rows[dGVXCorrect.CurrentCell.RowIndex].Cells[0].Value.ToString() + dGVXCorrect.Columns[dGVXCorrect.CurrentCell.ColumnIndex].HeaderText));
 

@@ -144,6 +144,13 @@ namespace Houseware.Tests
                     s.Call("ProcessCmdKey", new Message(), Keys.Return);
                 }
                 Sent(from, "01 06 41 05 00 E6", "01 06 41 0C 00 1E");
+                // 4000 x 10 does not fit a register: an alert, nothing sent
+                grid.CurrentCell = grid.Rows[0].Cells[6];
+                Assert.True(grid.BeginEdit(true));
+                grid.EditingControl.Text = "4000";
+                s.Call("ProcessCmdKey", new Message(), Keys.Return);
+                Assert.Contains("Alert: Illegal data, please enter numbers.", s.Messages);
+                Assert.DoesNotContain("RX 01 06 41 05 9C 40", HousewareSession.DeviceRequestsSince(from));
             });
         }
 
