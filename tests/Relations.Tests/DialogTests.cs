@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Relations;
 using System.Relations.UC;
 using System.Windows.Forms;
 using TestSupport;
@@ -72,6 +73,9 @@ namespace Relations.Tests
                 s.Show();
                 s.Field<CheckBox>("cBXWriteClose").Checked = false;
                 Type(s.Field<UCRegister>("ucRegisterWrite"), "90");
+                // Enter in a register control of another window is not this dialog's write
+                MiddleModule.SendMessage(new UCRegister(), "5");
+                Assert.DoesNotContain("RX 01 06", ExampleSession.DeviceLog());
                 s.Click("btXWrite_Click");
                 Assert.Equal("Write successful", Response(s));
                 Assert.Contains("RX 01 06 00 01 03 84", ExampleSession.DeviceLog());
@@ -114,6 +118,8 @@ namespace Relations.Tests
                 s.Show();
                 Assert.Equal("23.5", s.Field<UCRegister>("ucRegisterCurrentValue").registerValue);
                 Type(s.Field<UCRegister>("ucRegisterWrite"), "30.5");
+                MiddleModule.SendMessage(new UCRegister(), "5");
+                Assert.DoesNotContain("RX 01 10", ExampleSession.DeviceLog());
                 s.Click("btXWrite_Click");
                 Assert.Contains("RX 01 10 00 03 00 02 04 41 F4 00 00", ExampleSession.DeviceLog());
                 Assert.Equal("Write successful", Response(s));

@@ -132,10 +132,10 @@ namespace System.Relations.UC
 
         private void MiddleModuleSet_eventSend(object sender, object msg)
         {
-            // Only sends raised by a UCRegister trigger a write; messages from other senders,
-            // including this form itself, are ignored.
+            // Only Enter in this form's own write box triggers a write; messages from other
+            // senders, including other UCRegister controls and this form itself, are ignored.
             UCRegister control = sender as UCRegister;
-            if (control != null)
+            if (control == ucRegisterWrite)
             {
                 sendmessage();
             }

@@ -252,9 +252,9 @@ namespace System.Relations.UC
         private void MiddleModuleSet_eventSend(object sender, Object msg) 
         {
             UCRegister temp = sender as UCRegister;
-            if (temp != null)
+            if (temp == ucRegisterWrite)
             {
-                // A message sent by any register control triggers a write, as if the write button
+                // Enter in this form's own write box triggers a write, as if the write button
                 // were clicked.
                 this.btXWrite.PerformClick();
             }
