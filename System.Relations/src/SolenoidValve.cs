@@ -82,12 +82,11 @@ namespace System.Relations
 
             try
             {
-                // Resends until SendFc5 returns true, so this returns only on success or when an
-                // exception is logged.
-                do
+                // Sent once, as by GasDistribution.Forcedstation; a failed send is logged.
+                if (!mb.SendFc5(235, address, devicenum, status, value))
                 {
-
-                } while (!mb.SendFc5(235, address, devicenum, status, value));
+                    LogManager.WriteLog(LogFile.Error, "配气仪电磁阀控制命令发送失败");
+                }
             }
             catch (Exception ex)
             {

@@ -81,6 +81,13 @@ namespace Relations.Tests
                 Assert.Contains("RX EB 05 00 02 FF 00", log);
                 Assert.Contains("coil 0x0003 = 0x0000", log);
             }
+            // a valve that does not answer is sent the command once, and the call returns
+            using (var line = new Line("calibrationmeter.txt"))
+            {
+                SolenoidValve.SetSerialPort(line.Port);
+                Assert.True(System.Threading.Tasks.Task.Run(() => SolenoidValve.Forcedstation("1", true)).Wait(5000));
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(ExampleSession.DeviceLog(), "RX EB 05"));
+            }
         }
 
         [Fact]
