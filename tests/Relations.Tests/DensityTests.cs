@@ -189,6 +189,13 @@ namespace Relations.Tests
                 // 700 does not fit the register: nothing is sent and the poll shows the tester's value again
                 b.Type("tBXTemperatureSet", "700");
                 Assert.True(b.Until(() => b.F<TextBox>("tBXTemperatureSet").Text == "25.50"));
+                // parked by the host, the poll stays parked when its event is set again
+                b.S.Host.Control.GetType().GetProperty("DensityComStatus").SetValue(b.S.Host.Control, true);
+                ExampleSession.Pump(() => false, 1000);
+                int before = ExampleSession.DeviceLog().Length;
+                ((AutoResetEvent)b.S.Host.Control.GetType().GetField("autoResetDensity", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(b.S.Host.Control)).Set();
+                ExampleSession.Pump(() => false, 1000);
+                Assert.DoesNotContain("RX 01 03 00 00 00 09", ExampleSession.DeviceLog().Substring(before));
             }
         }
 

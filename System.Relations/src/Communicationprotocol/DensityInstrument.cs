@@ -283,16 +283,14 @@ namespace System.Relations.Communicationprotocol
                 {
                     if (secondtemp.Rows[j]["方向"].ToString() == "上升")
                     {
-                        // STATION_D is written to the pressure column and STATION_P to the density
-                        // column. Any consumer of this table reads the columns the way they are
-                        // filled here.
-                        dt.Rows[i]["第" + secondtemp.Rows[j]["CALIBRATION_NUM"].ToString() + "次上升压力"] = secondtemp.Rows[j]["STATION_D"].ToString();
-                        dt.Rows[i]["第" + secondtemp.Rows[j]["CALIBRATION_NUM"].ToString() + "次上升密度"] = secondtemp.Rows[j]["STATION_P"].ToString();
+                        // STATION_P holds the pressure and STATION_D the density (InsertDensityTemp).
+                        dt.Rows[i]["第" + secondtemp.Rows[j]["CALIBRATION_NUM"].ToString() + "次上升压力"] = secondtemp.Rows[j]["STATION_P"].ToString();
+                        dt.Rows[i]["第" + secondtemp.Rows[j]["CALIBRATION_NUM"].ToString() + "次上升密度"] = secondtemp.Rows[j]["STATION_D"].ToString();
                     }
                     if (secondtemp.Rows[j]["方向"].ToString() == "下降")
                     {
-                        dt.Rows[i]["第" + secondtemp.Rows[j]["CALIBRATION_NUM"].ToString() + "次下降压力"] = secondtemp.Rows[j]["STATION_D"].ToString();
-                        dt.Rows[i]["第" + secondtemp.Rows[j]["CALIBRATION_NUM"].ToString() + "次下降密度"] = secondtemp.Rows[j]["STATION_P"].ToString();
+                        dt.Rows[i]["第" + secondtemp.Rows[j]["CALIBRATION_NUM"].ToString() + "次下降压力"] = secondtemp.Rows[j]["STATION_P"].ToString();
+                        dt.Rows[i]["第" + secondtemp.Rows[j]["CALIBRATION_NUM"].ToString() + "次下降密度"] = secondtemp.Rows[j]["STATION_D"].ToString();
                     }
                 }
             }

@@ -200,7 +200,7 @@ namespace System.Relations.Instrument
 
                 // Each path that sets ibSerialComDensity or ibDensityComStatus must later clear it
                 // and call autoResetDensity.Set(). If it doesn't, this thread blocks forever.
-                if (this.ibSerialComDensity || this.ibDensityComStatus)//查询是否被串口使用
+                while (this.ibSerialComDensity || this.ibDensityComStatus)//查询是否被串口使用
                 {
                     autoResetDensity.WaitOne();
                 }

@@ -254,7 +254,7 @@ namespace System.Relations.Instrument
             ushort[] values = null;
             while (true)
             {
-                if (ibSerialComMeter || ibMeterComStatus)
+                while (ibSerialComMeter || ibMeterComStatus)
                 {
                     // A paused thread blocks here until some handler calls Set. Each Set releases
                     // one wait.
