@@ -77,8 +77,9 @@ fi
 python3 "$HERE/slave.py" "$PRIV" "$DATA" --log "$LOG" > /dev/null 2>> "$LOG" &
 SLAVE=$!
 echo "$SOCAT $SLAVE" > "$PIDS"
-# ready once the slave has opened its end and logged its registers
-for _ in $(seq 100); do grep -q " loaded " "$LOG" || ! alive "$SLAVE" slave.py && break; sleep 0.1; done
+# ready once the slave has opened its end and logged its registers (kill -0: right after the fork
+# the child does not run slave.py yet, and a request sent before it opens its end is flushed)
+for _ in $(seq 100); do grep -q " loaded " "$LOG" || ! kill -0 "$SLAVE" 2>/dev/null && break; sleep 0.1; done
 if ! alive "$SLAVE" slave.py; then
   echo "slave.py stopped:" >&2; cat "$LOG" >&2
   stop_device "$LINK" > /dev/null; exit 1
