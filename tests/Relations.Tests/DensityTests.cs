@@ -189,6 +189,15 @@ namespace Relations.Tests
                 // 700 does not fit the register: nothing is sent and the poll shows the tester's value again
                 b.Type("tBXTemperatureSet", "700");
                 Assert.True(b.Until(() => b.F<TextBox>("tBXTemperatureSet").Text == "25.50"));
+                // the inspector box takes four hex digits; an empty box sends 0
+                foreach (string keys in new[] { "123456\r", "\r" })
+                {
+                    b.Call("tBXCalibrationMember_Enter", b.F<TextBox>("tBXCalibrationMember"), EventArgs.Empty);
+                    b.F<TextBox>("tBXCalibrationMember").Text = "";
+                    TestSupport.WindowSession.Type(b.F<TextBox>("tBXCalibrationMember"), keys);
+                }
+                Assert.Contains("RX 01 06 12 F0 12 34", ExampleSession.DeviceLog());
+                Assert.Contains("RX 01 06 12 F0 00 00", ExampleSession.DeviceLog());
                 // parked by the host, the poll stays parked when its event is set again
                 b.S.Host.Control.GetType().GetProperty("DensityComStatus").SetValue(b.S.Host.Control, true);
                 ExampleSession.Pump(() => false, 1000);

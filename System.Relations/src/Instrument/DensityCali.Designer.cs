@@ -407,7 +407,7 @@ namespace System.Relations.Instrument
             this.tBXCalibrationMember.Border.Class = "TextBoxBorder";
             this.tBXCalibrationMember.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.tBXCalibrationMember.Location = new System.Drawing.Point(529, 98);
-            this.tBXCalibrationMember.MaxLength = 8;
+            this.tBXCalibrationMember.MaxLength = 4;
             this.tBXCalibrationMember.Name = "tBXCalibrationMember";
             this.tBXCalibrationMember.Size = new System.Drawing.Size(100, 33);
             this.tBXCalibrationMember.TabIndex = 6;

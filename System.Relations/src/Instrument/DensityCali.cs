@@ -1039,8 +1039,9 @@ namespace System.Relations.Instrument
             Common.TextControl(sender, e);
             if (e.KeyChar == (char)Keys.Enter)
             {
-                // The inspector number is parsed as hex into 16 bits. Text longer than four hex
-                // digits overflows and throws, though the box allows 8.
+                // The inspector number is parsed as hex into 16 bits, so the box takes four digits;
+                // an empty box counts as 0, as on leaving it.
+                this.tBXCalibrationMember.Text = (string.IsNullOrEmpty(tBXCalibrationMember.Text)) ? "0" : this.tBXCalibrationMember.Text;
                 UInt16 tempcalibration = Convert.ToUInt16(tBXCalibrationMember.Text, 16);
                 DI.DensityRelayWriteCalibrationMember(tempcalibration);
                 this.ibSerialComDensity = false;
@@ -1066,6 +1067,7 @@ namespace System.Relations.Instrument
             Common.TextControl(sender, e);
             if (e.KeyChar == (char)Keys.Enter)
             {
+                this.tBXCalibrationNumber.Text = (string.IsNullOrEmpty(tBXCalibrationNumber.Text)) ? "0" : this.tBXCalibrationNumber.Text;
                 uint tempcalibrationnumber = Convert.ToUInt32(tBXCalibrationNumber.Text, 16);
                 DI.DensityRelayWriteCalibrationNumber(tempcalibrationnumber);
                 this.ibSerialComDensity = false;
