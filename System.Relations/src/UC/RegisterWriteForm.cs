@@ -134,8 +134,7 @@ namespace System.Relations.UC
         {
             // Only Enter in this form's own write box triggers a write; messages from other
             // senders, including other UCRegister controls and this form itself, are ignored.
-            UCRegister control = sender as UCRegister;
-            if (control == ucRegisterWrite)
+            if (sender == ucRegisterWrite)
             {
                 sendmessage();
             }

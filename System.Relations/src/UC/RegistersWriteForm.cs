@@ -251,8 +251,7 @@ namespace System.Relations.UC
         /// <param name="msg"></param>
         private void MiddleModuleSet_eventSend(object sender, Object msg) 
         {
-            UCRegister temp = sender as UCRegister;
-            if (temp == ucRegisterWrite)
+            if (sender == ucRegisterWrite)
             {
                 // Enter in this form's own write box triggers a write, as if the write button
                 // were clicked.
